@@ -5,6 +5,20 @@ using System.Runtime.InteropServices;
 
 namespace WindowsFormsApplication1
 {
+    static class Program
+    {
+        /// <summary>
+        /// アプリケーションのエントリ ポイント。
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new Form1());
+        }
+    }
+
     /// <summary>
     /// SetFileName must be called before any read or write, since m_strIniFilNam starts out null.
     /// </summary>
