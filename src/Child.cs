@@ -44,7 +44,7 @@ namespace WindowsFormsApplication1
 
             splitContainer1 = new SplitContainer();
             splitContainer1.Dock = DockStyle.Fill;
-            splitContainer1.SplitterDistance = 160;
+            splitContainer1.FixedPanel = FixedPanel.Panel1;
             splitContainer1.Panel2.AutoScroll = true;
             listView = new ListBox();
             listView.Dock = DockStyle.Fill;
@@ -55,6 +55,7 @@ namespace WindowsFormsApplication1
             splitContainer1.Panel1.Controls.Add(listView);
             splitContainer1.Panel2.Resize += new EventHandler(Panel2_Resize);
             Controls.Add(splitContainer1);
+            splitContainer1.SplitterDistance = 160;
             Load += delegate { listView.SelectedIndex = 0; };
         }
 
