@@ -19,7 +19,8 @@ namespace WindowsFormsApplication1
             process = Process.Start(new ProcessStartInfo("python3", script + " " + port)
             {
                 UseShellExecute = false,
-                RedirectStandardOutput = true
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
             });
             process.StandardOutput.ReadLine();
         }

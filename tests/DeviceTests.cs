@@ -101,13 +101,15 @@ namespace WindowsFormsApplication1
         [Test]
         public void MonitorShowsTheErrorWhenTheControllerStops()
         {
-            Controller other = new Controller("/tmp/fp30-test-com2");
-            form.m_com_str = other.Port;
             Child c = Ui.NewChild(form, 3);
-            form.Monitor(true);
-            Assert.IsTrue(c.monitor_recive);
-            string normal = c.monitor_msg;
-            other.Dispose();
+            string normal;
+            using (Controller other = new Controller("/tmp/fp30-test-com2"))
+            {
+                form.m_com_str = other.Port;
+                form.Monitor(true);
+                Assert.IsTrue(c.monitor_recive);
+                normal = c.monitor_msg;
+            }
             form.MonitorRead();
             Assert.IsTrue(c.monitor_comerr);
             Assert.AreNotEqual(normal, c.monitor_msg);
