@@ -39,6 +39,45 @@ namespace WindowsFormsApplication1
         }
 
         [Test]
+        public void ExtraOutputChoiceIsStoredAndShownAgain()
+        {
+            Child c = Ui.NewChild(Ui.MainForm(), 0);
+            ComboBox extra = Ui.Field<ComboBox>(c.view, "comboDO2");
+            Assert.GreaterOrEqual(extra.Items.Count, 5);
+            extra.SelectedValue = "4";
+            Ui.Handler(c.view, "comboDO2_SelectionChangeCommitted");
+            Assert.AreEqual(1, c.ClassObj.m_rem_kind);
+            Assert.AreEqual(1, c.ClassObj.m_op_e[1]);
+            ListBox pages = (ListBox)c.splitContainer1.Panel1.Controls[0];
+            pages.SelectedIndex = 1;
+            pages.SelectedIndex = 0;
+            Assert.AreEqual("4", Ui.Field<ComboBox>(c.view, "comboDO2").SelectedValue);
+        }
+
+        [Test]
+        public void AnalogModeChoiceIsStoredAndShownAgain()
+        {
+            Form1 f = Ui.MainForm();
+            Child c = new Child(f, new Binary());
+            c.ClassObj.m_option = 32;
+            c.Show();
+            ListBox pages = (ListBox)c.splitContainer1.Panel1.Controls[0];
+            pages.SelectedIndex = 1;
+            ComboBox modes = Ui.Field<ComboBox>(c.view, "comboAOM");
+            Assert.AreEqual(4, modes.Items.Count);
+            modes.SelectedValue = "2";
+            Ui.Handler(c.view, "comboAOM_SelectionChangeCommitted");
+            Assert.AreEqual(2, c.ClassObj.m_amd);
+            c.ClassObj.m_option = 33;
+            pages.SelectedIndex = 0;
+            pages.SelectedIndex = 1;
+            modes = Ui.Field<ComboBox>(c.view, "comboAOM");
+            Assert.AreEqual(5, modes.Items.Count);
+            Assert.AreEqual("2", modes.SelectedValue);
+            Assert.AreEqual("-100.0", Ui.Field<TextBox>(c.view, "textAOL").Text);
+        }
+
+        [Test]
         public void RejectedEntryKeepsTheStoredValue()
         {
             Child c = Ui.NewChild(Ui.MainForm(), 1);
