@@ -27,9 +27,12 @@ namespace WindowsFormsApplication1
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            foreach (Control control in this.Controls)
+            if (disposing)
             {
-                control.Dispose();
+                foreach (Control control in new System.Collections.ArrayList(this.Controls))
+                {
+                    control.Dispose();
+                }
             }
 
             groupSC = null;

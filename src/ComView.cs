@@ -114,9 +114,12 @@ namespace WindowsFormsApplication1
         {
             // Only direct children of the form are disposed here; controls nested inside group
             // boxes are reached through their group box.
-            foreach (Control ctrl in Controls)
+            if (disposing)
             {
-                ctrl.Dispose();
+                foreach (Control ctrl in new System.Collections.ArrayList(Controls))
+                {
+                    ctrl.Dispose();
+                }
             }
             // Clears each control field so the form no longer refers to the disposed controls.
             Memory= null;

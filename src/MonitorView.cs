@@ -1108,8 +1108,10 @@ namespace WindowsFormsApplication1
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
-			foreach (Control ctl in this.Controls) {
-				ctl.Dispose();
+			if (disposing) {
+				foreach (Control ctl in new System.Collections.ArrayList(this.Controls)) {
+					ctl.Dispose();
+				}
 			}
 			labelRUN = null;
 			labelHLD = null;

@@ -13,9 +13,12 @@ namespace WindowsFormsApplication1
         /// <param name="disposing">マネージ リソースが破棄される場合 true、破棄されない場合は false です。</param>
         protected override void Dispose(bool disposing)
         {
-            foreach (System.Windows.Forms.Control control in this.Controls)
+            if (disposing)
             {
-                control.Dispose();
+                foreach (System.Windows.Forms.Control control in new System.Collections.ArrayList(this.Controls))
+                {
+                    control.Dispose();
+                }
             }
             this.groupOP = null;
             this.label1 = null;

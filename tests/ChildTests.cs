@@ -1,4 +1,5 @@
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -147,6 +148,21 @@ namespace WindowsFormsApplication1
             c.rang_change(false);
             Assert.AreEqual(new short[] { -100, 500, -100, 500, 2 }, new[] { b.m_scl, b.m_sch, b.m_svl, b.m_svh, b.m_dp });
             Assert.AreEqual(-1000, b.m_asl);
+        }
+
+        [Test]
+        public void FinalizingAViewLeavesItsControlsAlone()
+        {
+            Child c = new Child(new Form1(), new Binary());
+            foreach (Form v in new Form[] { new OpView(c), new AnalogView(c), new ComView(c), new MonitorView(c) })
+            {
+                Control[] kids = new Control[v.Controls.Count];
+                v.Controls.CopyTo(kids, 0);
+                v.GetType().GetMethod("Dispose", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(bool) }, null)
+                    .Invoke(v, new object[] { false });
+                foreach (Control k in kids)
+                    Assert.IsFalse(k.IsDisposed, v.GetType().Name + " " + k.Name);
+            }
         }
     }
 }
