@@ -57,7 +57,7 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// Lays the controls out from the form's resources and wires the mode change, Load and form
-        /// Click events; the LostFocus and group Click handlers are added later in Form12_Load.
+        /// Click events; the LostFocus and group Click handlers are added later in AnalogView_Load.
         /// </summary>
         private void InitializeComponent()
         {
@@ -160,7 +160,7 @@ namespace WindowsFormsApplication1
             this.Controls.Add(this.groupOUT);
             this.Controls.Add(this.groupSC);
             this.Name = "AnalogView";
-            this.Load += new System.EventHandler(this.Form12_Load);
+            this.Load += new System.EventHandler(this.AnalogView_Load);
             this.Click += new EventHandler(this.AnalogView_Click);
             this.groupSC.ResumeLayout(false);
             this.groupSC.PerformLayout();
@@ -207,9 +207,9 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// Form12のロード処理。
+        /// AnalogViewのロード処理。
         /// </summary>
-        private void Form12_Load(object sender, EventArgs e)
+        private void AnalogView_Load(object sender, EventArgs e)
         {
             this.textAOL.LostFocus += new EventHandler(this.textAOL_LostFocus);
             this.textAOH.LostFocus += new EventHandler(this.textAOH_LostFocus);

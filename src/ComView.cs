@@ -85,7 +85,7 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// In each of these arrays, a button's position equals the value stored in the matching
         /// ClassObj field. Reordering an array therefore changes what gets saved. They stay null
-        /// until Form17_Load builds them, so view_init and the handlers must not run before Load.
+        /// until ComView_Load builds them, so view_init and the handlers must not run before Load.
         /// </summary>
         RadioButton[] BpsButtons;
         RadioButton[] ByteSyzeButtons;
@@ -185,7 +185,7 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// Creates every control and applies its text, position and size from the form's resource
         /// file. Each radio button's Click and the combo's SelectionChangeCommitted are wired here.
-        /// Focus-loss and group-box click handlers are added later in Form17_Load.
+        /// Focus-loss and group-box click handlers are added later in ComView_Load.
         /// </summary>
         private void InitializeComponent()
         {
@@ -682,7 +682,7 @@ namespace WindowsFormsApplication1
             this.Controls.Add(this.Master);
             this.Controls.Add(this.Parity);
             this.Name = "ComView";
-            this.Load += new System.EventHandler(this.Form17_Load);
+            this.Load += new System.EventHandler(this.ComView_Load);
             this.Click += new System.EventHandler(this.ComView_Click);
             this.Memory.ResumeLayout(false);
             this.Memory.PerformLayout();
@@ -735,7 +735,7 @@ namespace WindowsFormsApplication1
         /// Load handler. It finishes wiring, builds the button arrays in stored-value order, then
         /// sizes the form and fills it.
         /// </summary>
-        private void Form17_Load(object sender, EventArgs e)
+        private void ComView_Load(object sender, EventArgs e)
         {
             // Typed values are checked only when a box loses focus, so a value being typed is not
             // written to the settings until the user leaves the box.
@@ -1006,7 +1006,7 @@ namespace WindowsFormsApplication1
         {
             // Enables or disables every editable communication control together; the time-format
             // buttons are not touched. The loop bounds are fixed counts that equal the array
-            // lengths set in Form17_Load, so resizing an array means changing the count here too.
+            // lengths set in ComView_Load, so resizing an array means changing the count here too.
             int i;
             textCOMADDRESS.Enabled = set;
             textCOMDELEY.Enabled = set;

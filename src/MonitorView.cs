@@ -808,7 +808,7 @@ namespace WindowsFormsApplication1
 			}
 		}
 
-		private void timer1_Tick_1(object sender, EventArgs e)
+		private void timer1_Tick(object sender, EventArgs e)
 		{
 			// Stopping the timer and starting it again at the end restarts the 500 ms count, so
 			// passes are spaced from the end of each pass rather than from its start.
@@ -1726,7 +1726,7 @@ namespace WindowsFormsApplication1
 			// timer1
 			// 
 			this.timer1.Interval = 500;
-			this.timer1.Tick += new System.EventHandler(this.timer1_Tick_1);
+			this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
 			// 
 			// labelMONITARING
 			// 
