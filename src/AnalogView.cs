@@ -1,5 +1,5 @@
 /*
- * Shows and edits the analog output settings held in form2.ClassObj: the output mode, the low and
+ * Shows and edits the analog output settings held in child.ClassObj: the output mode, the low and
  * high output scaling (m_asl, m_ash) and the output limits (m_all, m_alh). On load, view_init
  * builds the mode list from option bit 1, shows the stored values and enables the controls only
  * when option bit 32 is set. Each text box is checked when it loses focus: an accepted entry is
@@ -17,7 +17,7 @@ namespace WindowsFormsApplication1
     public class AnalogView : Form
     {
         private System.ComponentModel.IContainer components;
-        private Child form2;
+        private Child child;
         private int size_height;
         private int size_width;
 
@@ -187,12 +187,12 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// コンストラクタ。
         /// </summary>
-        /// <param name="form2obj">Child型オブジェクト。</param>
-        public AnalogView(Child form2obj)
+        /// <param name="childobj">Child型オブジェクト。</param>
+        public AnalogView(Child childobj)
         {
-            // form2 is stored first because every handler reads the shared settings through
-            // form2.ClassObj.
-            form2 = form2obj;
+            // child is stored first because every handler reads the shared settings through
+            // child.ClassObj.
+            child = childobj;
             InitializeComponent();
 
             // The drop-down width comes from a resource string, so a value that isn't an integer
@@ -235,7 +235,7 @@ namespace WindowsFormsApplication1
             string text;    // TextBoxに表示する文字列
 
             // 選択するモードの種類。4つ、または5つ。
-            if ((form2.ClassObj.m_option & 1) != 1)
+            if ((child.ClassObj.m_option & 1) != 1)
             {
                 // Without option bit 1, only the first four entries of anamode are offered; with
                 // it, the fifth is added.
@@ -264,28 +264,28 @@ namespace WindowsFormsApplication1
             comboAOM.DataSource = combo;
 
             // ComboBoxに初期値を表示する。
-            comboAOM.SelectedValue = (form2.ClassObj.m_amd).ToString();
+            comboAOM.SelectedValue = (child.ClassObj.m_amd).ToString();
             // If the stored mode matches no ID in the list, the selection stays null, so mode 0 is
             // chosen and saved back.
             if (comboAOM.SelectedValue == null)
             {
                 comboAOM.SelectedValue = "0";
-                form2.ClassObj.m_amd = 0;
+                child.ClassObj.m_amd = 0;
             }
 
             // When option bit 32 is clear, ana_set resets the output values for the current mode
             // before they are shown.
-            if ((form2.ClassObj.m_option & 32) != 32)
+            if ((child.ClassObj.m_option & 32) != 32)
             {
                 // 使用しない → 設定出力値の初期化
-                form2.ana_set(form2.ClassObj.m_amd);
+                child.ana_set(child.ClassObj.m_amd);
             }
 
             // Modes 0 and 1 use the scaling format from sp_form_make with digit index 99; higher
             // modes use one decimal with index 1. The limit boxes always use index 1 and "F1".
-            if (form2.ClassObj.m_amd <= 1)
+            if (child.ClassObj.m_amd <= 1)
             {
-                text = form2.sp_form_make();
+                text = child.sp_form_make();
                 index = 99;
             }
             else
@@ -293,13 +293,13 @@ namespace WindowsFormsApplication1
                 text = "F1";
                 index = 1;
             }
-            this.textAOL.Text = form2.vol_dp_change(form2.ClassObj.m_asl, index).ToString(text);
-            this.textAOH.Text = form2.vol_dp_change(form2.ClassObj.m_ash, index).ToString(text);
-            this.textALL.Text = form2.vol_dp_change(form2.ClassObj.m_all, 1).ToString("F1");
-            this.textALH.Text = form2.vol_dp_change(form2.ClassObj.m_alh, 1).ToString("F1");
+            this.textAOL.Text = child.vol_dp_change(child.ClassObj.m_asl, index).ToString(text);
+            this.textAOH.Text = child.vol_dp_change(child.ClassObj.m_ash, index).ToString(text);
+            this.textALL.Text = child.vol_dp_change(child.ClassObj.m_all, 1).ToString("F1");
+            this.textALH.Text = child.vol_dp_change(child.ClassObj.m_alh, 1).ToString("F1");
 
             // 使用可能/不可のコントロールの切り替え。
-            if ((form2.ClassObj.m_option & 32) != 32)
+            if ((child.ClassObj.m_option & 32) != 32)
             {
                 comboAOM.Enabled = false;
                 textAOL.Enabled = false;
@@ -328,31 +328,31 @@ namespace WindowsFormsApplication1
             data = System.Int16.Parse(comboAOM.SelectedValue.ToString());
             // Re-choosing the current mode returns early, so ana_set does not reset values that
             // are already in place.
-            if (form2.ClassObj.m_amd == data)
+            if (child.ClassObj.m_amd == data)
             {
                 return;
             }
 
             // 変更後が違う場合の処理。
-            form2.ClassObj.m_amd = data;
+            child.ClassObj.m_amd = data;
             // ana_set may change the stored values, so all four boxes are read again from ClassObj
             // afterward.
-            form2.ana_set(form2.ClassObj.m_amd);
+            child.ana_set(child.ClassObj.m_amd);
 
-            if (form2.ClassObj.m_amd <= 1)
+            if (child.ClassObj.m_amd <= 1)
             {
                 index = 99;
-                text = form2.sp_form_make();
+                text = child.sp_form_make();
             }
             else
             {
                 index = 1;
                 text = "F1";
             }
-            this.textAOL.Text = form2.vol_dp_change(form2.ClassObj.m_asl, index).ToString(text);
-            this.textAOH.Text = form2.vol_dp_change(form2.ClassObj.m_ash, index).ToString(text);
-            this.textALL.Text = form2.vol_dp_change(form2.ClassObj.m_all, 1).ToString("F1");
-            this.textALH.Text = form2.vol_dp_change(form2.ClassObj.m_alh, 1).ToString("F1");
+            this.textAOL.Text = child.vol_dp_change(child.ClassObj.m_asl, index).ToString(text);
+            this.textAOH.Text = child.vol_dp_change(child.ClassObj.m_ash, index).ToString(text);
+            this.textALL.Text = child.vol_dp_change(child.ClassObj.m_all, 1).ToString("F1");
+            this.textALH.Text = child.vol_dp_change(child.ClassObj.m_alh, 1).ToString("F1");
         }
 
         // アナログ出力最小値設定が選ばれた。
@@ -373,10 +373,10 @@ namespace WindowsFormsApplication1
             {
                 // In modes 0 and 1, the allowed range comes from the stored m_scl to m_sch values;
                 // mode 2 allows -1000 to 1000, and any higher mode allows 0 to 1000.
-                min = form2.ClassObj.m_scl;
-                max = form2.ClassObj.m_sch;
+                min = child.ClassObj.m_scl;
+                max = child.ClassObj.m_sch;
                 index = 99;
-                text = form2.sp_form_make();
+                text = child.sp_form_make();
             }
             else if (mode == 2)
             {
@@ -396,25 +396,25 @@ namespace WindowsFormsApplication1
             // 入力なし。
             if (textAOL.Text == "")
             {
-                textAOL.Text = form2.vol_dp_change(form2.ClassObj.m_asl, index).ToString(text);
+                textAOL.Text = child.vol_dp_change(child.ClassObj.m_asl, index).ToString(text);
                 return;
             }
 
-            data = form2.dpdel(textAOL.Text, index);
+            data = child.dpdel(textAOL.Text, index);
 
             // input_vol_check returning false means the entry is accepted. On rejection nothing is
             // stored, and the last line puts the old value back.
-            if (!form2.input_vol_check(data, min, max))
+            if (!child.input_vol_check(data, min, max))
             {
                 short low;  // アナログ出力最小値
                 short high; // アナログ出力最大値
 
                 low = System.Int16.Parse(data);
-                form2.ClassObj.m_asl = low;
+                child.ClassObj.m_asl = low;
 
                 // The other box is read as text, so it must hold a number that dpdel and
                 // Int16.Parse can handle.
-                data = form2.dpdel(textAOH.Text, index);
+                data = child.dpdel(textAOH.Text, index);
 
                 high = System.Int16.Parse(data);
                 // Only equal values are separated, and low above high is left as entered. High
@@ -430,11 +430,11 @@ namespace WindowsFormsApplication1
                     {
                         high += 1;
                     }
-                    form2.ClassObj.m_ash = high;
-                    this.textAOH.Text = form2.vol_dp_change(form2.ClassObj.m_ash, index).ToString(text);
+                    child.ClassObj.m_ash = high;
+                    this.textAOH.Text = child.vol_dp_change(child.ClassObj.m_ash, index).ToString(text);
                 }
             }
-            this.textAOL.Text = form2.vol_dp_change(form2.ClassObj.m_asl, index).ToString(text);
+            this.textAOL.Text = child.vol_dp_change(child.ClassObj.m_asl, index).ToString(text);
         }
 
         // アナログ出力最大値設定が選ばれた。
@@ -451,10 +451,10 @@ namespace WindowsFormsApplication1
 
             if (mode <= 1)
             {
-                min = form2.ClassObj.m_scl;
-                max = form2.ClassObj.m_sch;
+                min = child.ClassObj.m_scl;
+                max = child.ClassObj.m_sch;
                 index = 99;
-                text = form2.sp_form_make();
+                text = child.sp_form_make();
             }
             else if (mode == 2)
             {
@@ -474,21 +474,21 @@ namespace WindowsFormsApplication1
             // 入力なし。
             if (textAOH.Text == "")
             {
-                textAOH.Text = form2.vol_dp_change(form2.ClassObj.m_ash, index).ToString(text);
+                textAOH.Text = child.vol_dp_change(child.ClassObj.m_ash, index).ToString(text);
                 return;
             }
 
-            data = form2.dpdel(textAOH.Text, index);
+            data = child.dpdel(textAOH.Text, index);
 
             // Same check as for the low box, with the roles swapped.
-            if (!form2.input_vol_check(data, min, max))
+            if (!child.input_vol_check(data, min, max))
             {
                 short high, low;
 
                 high = System.Int16.Parse(data);
-                form2.ClassObj.m_ash = high;
+                child.ClassObj.m_ash = high;
 
-                data = form2.dpdel(textAOL.Text, index);
+                data = child.dpdel(textAOL.Text, index);
 
                 low = System.Int16.Parse(data);
                 // If low and high are equal, low steps down by one unless it is already at min,
@@ -503,11 +503,11 @@ namespace WindowsFormsApplication1
                     {
                         low -= 1;
                     }
-                    form2.ClassObj.m_asl = low;
-                    this.textAOL.Text = form2.vol_dp_change(form2.ClassObj.m_asl, index).ToString(text);
+                    child.ClassObj.m_asl = low;
+                    this.textAOL.Text = child.vol_dp_change(child.ClassObj.m_asl, index).ToString(text);
                 }
             }
-            this.textAOH.Text = form2.vol_dp_change(form2.ClassObj.m_ash, index).ToString(text);
+            this.textAOH.Text = child.vol_dp_change(child.ClassObj.m_ash, index).ToString(text);
         }
 
         // 出力下限値設定が選ばれた。
@@ -527,21 +527,21 @@ namespace WindowsFormsApplication1
             // 入力なし。
             if (textALL.Text == "")
             {
-                textALL.Text = form2.vol_dp_change(form2.ClassObj.m_all, index).ToString("F1");
+                textALL.Text = child.vol_dp_change(child.ClassObj.m_all, index).ToString("F1");
                 return;
             }
 
-            data = form2.dpdel(textALL.Text, index);
+            data = child.dpdel(textALL.Text, index);
 
-            if (!form2.input_vol_check(data, min, max))
+            if (!child.input_vol_check(data, min, max))
             {
                 short low;     // 下限値。
                 short high;    // 上限値。
 
                 low = System.Int16.Parse(data);
-                form2.ClassObj.m_all = low;
+                child.ClassObj.m_all = low;
 
-                data = form2.dpdel(textALH.Text, index);
+                data = child.dpdel(textALH.Text, index);
 
                 high = System.Int16.Parse(data);
                 // Unlike the scaling pair, the limits are kept in order: if low is at or above
@@ -549,12 +549,12 @@ namespace WindowsFormsApplication1
                 if (low >= high)
                 {
                     high = (short)(low + 1);
-                    form2.ClassObj.m_alh = high;
-                    this.textALH.Text = form2.vol_dp_change(form2.ClassObj.m_alh, index).ToString("F1");
+                    child.ClassObj.m_alh = high;
+                    this.textALH.Text = child.vol_dp_change(child.ClassObj.m_alh, index).ToString("F1");
                 }
             }
 
-            this.textALL.Text = form2.vol_dp_change(form2.ClassObj.m_all, index).ToString("F1");
+            this.textALL.Text = child.vol_dp_change(child.ClassObj.m_all, index).ToString("F1");
         }
 
         // 出力上限値設定が選ばれた。
@@ -567,7 +567,7 @@ namespace WindowsFormsApplication1
 
             // The range depends on the current lower-limit text, which is parsed before the empty
             // check, so that text must be a valid number even when this box is blank.
-            data = form2.dpdel(textALL.Text, index);
+            data = child.dpdel(textALL.Text, index);
 
             // The minimum is one above the lower limit; for example, a lower limit of 200 lets
             // this box accept 201 to 1000.
@@ -577,26 +577,26 @@ namespace WindowsFormsApplication1
             // 入力なし。
             if (textALH.Text == "")
             {
-                textALH.Text = form2.vol_dp_change(form2.ClassObj.m_alh, index).ToString("F1");
+                textALH.Text = child.vol_dp_change(child.ClassObj.m_alh, index).ToString("F1");
                 return;
             }
 
-            data = form2.dpdel(textALH.Text, index);
-            if (!form2.input_vol_check(data, min, max))
+            data = child.dpdel(textALH.Text, index);
+            if (!child.input_vol_check(data, min, max))
             {
                 // Only an accepted value is stored. A rejected one reverts to m_alh when the box
                 // is redrawn below.
-                form2.ClassObj.m_alh = short.Parse(data);
+                child.ClassObj.m_alh = short.Parse(data);
             }
 
-            this.textALH.Text = form2.vol_dp_change(form2.ClassObj.m_alh, index).ToString("F1");
+            this.textALH.Text = child.vol_dp_change(child.ClassObj.m_alh, index).ToString("F1");
         }
 
         public void view_size()
         {
             // Fills the host panel's client area, but never shrinks below the size recorded in the
             // constructor, so a small panel leaves the page at its designed size.
-            Size size = form2.splitContainer1.Panel2.ClientSize;
+            Size size = child.splitContainer1.Panel2.ClientSize;
 
             if (size.Width >= size_width)
             {
@@ -622,7 +622,7 @@ namespace WindowsFormsApplication1
         {
             // Focus is set only while the page is enabled (option bit 32) and no control has
             // focus; it then starts at the mode combo.
-            if ((form2.ClassObj.m_option & 32) == 32)
+            if ((child.ClassObj.m_option & 32) == 32)
             {
                 if (this.ActiveControl == null)
                 {

@@ -1,6 +1,6 @@
 /*
  * Shows and edits a controller's serial-link settings, which live in the shared settings object
- * form2.ClassObj. On load, the form wires focus-loss and group-click handlers, builds one
+ * child.ClassObj. On load, the form wires focus-loss and group-click handlers, builds one
  * RadioButton array per setting, sizes itself to the parent panel, and then copies the stored
  * values into the controls in view_init. Each radio click writes the index of the checked button
  * back into its ClassObj field. Typed values are checked when their box loses focus and are then
@@ -80,7 +80,7 @@ namespace WindowsFormsApplication1
         /// Owner passed to the constructor. Every read and write of settings goes through its
         /// ClassObj, and form1.m_com_usb is read from it too.
         /// </summary>
-        Child form2;
+        Child child;
 
         /// <summary>
         /// In each of these arrays, a button's position equals the value stored in the matching
@@ -718,12 +718,12 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// Stores the owner before building the controls, because later handlers dereference form2
+        /// Stores the owner before building the controls, because later handlers dereference child
         /// without a null check.
         /// </summary>
-        public ComView(Child form2obj)
+        public ComView(Child childobj)
         {
-            form2 = form2obj;
+            child = childobj;
             InitializeComponent();
             // Read after InitializeComponent, so these are the resource-defined dimensions, not a
             // default size.
@@ -843,7 +843,7 @@ namespace WindowsFormsApplication1
             for (i = 0; i < ProtButtons.Length; i++)
             {
                 ProtButtons[i].Checked = false;
-                if (i == form2.ClassObj.m_prot)
+                if (i == child.ClassObj.m_prot)
                 {
                     ProtButtons[i].Checked = true;
                 }
@@ -853,15 +853,15 @@ namespace WindowsFormsApplication1
             ProtChk();
             // DataInSet disables the data-length, parity and stop-bit buttons after ProtChk has
             // enabled some of them. The final enabled state comes from ScreenMask further down.
-            textCOMADDRESS.Text = form2.ClassObj.m_address.ToString();
+            textCOMADDRESS.Text = child.ClassObj.m_address.ToString();
             // データ長はprotより入力される
-            DataInSet(form2.ClassObj.m_data);
+            DataInSet(child.ClassObj.m_data);
             // Example: m_bcc = 2 checks radioButtonBCC3, and setting Checked also unchecks its
             // sibling buttons in the Bcc group box.
             for (i = 0; i < BccButtons.Length; i++)
             {
                 BccButtons[i].Checked = false;
-                if (i == form2.ClassObj.m_bcc)
+                if (i == child.ClassObj.m_bcc)
                 {
                     BccButtons[i].Checked = true;
                 }
@@ -869,7 +869,7 @@ namespace WindowsFormsApplication1
             for (i = 0; i < StartCharButtons.Length; i++)
             {
                 StartCharButtons[i].Checked = false;
-                if (i == form2.ClassObj.m_str)
+                if (i == child.ClassObj.m_str)
                 {
                     StartCharButtons[i].Checked = true;
                 }
@@ -877,16 +877,16 @@ namespace WindowsFormsApplication1
             for (i = 0; i < BpsButtons.Length; i++)
             {
                 BpsButtons[i].Checked = false;
-                if (i == form2.ClassObj.m_bps)
+                if (i == child.ClassObj.m_bps)
                 {
                     BpsButtons[i].Checked = true;
                 }
             }
-            textCOMDELEY.Text = form2.ClassObj.m_delay.ToString();
+            textCOMDELEY.Text = child.ClassObj.m_delay.ToString();
             for (i = 0; i < MemoryButtons.Length; i++)
             {
                 MemoryButtons[i].Checked = false;
-                if (i == form2.ClassObj.m_mem)
+                if (i == child.ClassObj.m_mem)
                 {
                     MemoryButtons[i].Checked = true;
                 }
@@ -894,7 +894,7 @@ namespace WindowsFormsApplication1
             for (i = 0; i < ComModeButtons.Length; i++)
             {
                 ComModeButtons[i].Checked = false;
-                if (i == form2.ClassObj.m_mod)
+                if (i == child.ClassObj.m_mod)
                 {
                     ComModeButtons[i].Checked = true;
                 }
@@ -902,28 +902,28 @@ namespace WindowsFormsApplication1
             for (i = 0; i < MasterButtons.Length; i++)
             {
                 MasterButtons[i].Checked = false;
-                if (i == form2.ClassObj.m_master)
+                if (i == child.ClassObj.m_master)
                 {
                     MasterButtons[i].Checked = true;
                 }
             }
             // A start address of 0 is shown by selecting the list entry; any other value is placed
             // in the combo's text, which leaves SelectedIndex at -1.
-            if (0 == form2.ClassObj.m_slave_sadr)
+            if (0 == child.ClassObj.m_slave_sadr)
             {
                 comboSSA.SelectedIndex = 0;
             }
             else
             {
-                comboSSA.Text = form2.ClassObj.m_slave_sadr.ToString();
+                comboSSA.Text = child.ClassObj.m_slave_sadr.ToString();
             }
-            textSEA.Text = form2.ClassObj.m_slave_eadr.ToString();
+            textSEA.Text = child.ClassObj.m_slave_eadr.ToString();
             // Time-format buttons: index 0 is the base-60 count encoding and index 1 is the
             // digit-per-nibble encoding used by TimeInit.
             for (i = 0; i < TimeModeButtons.Length; i++)
             {
                 TimeModeButtons[i].Checked = false;
-                if (i == form2.ClassObj.m_timset)
+                if (i == child.ClassObj.m_timset)
                 {
                     TimeModeButtons[i].Checked = true;
                 }
@@ -931,7 +931,7 @@ namespace WindowsFormsApplication1
             // When m_version_flg is set, both time-format buttons are greyed out so the format
             // cannot be changed. ScreenMask does not touch these buttons, so this setting holds in
             // every branch below.
-            if (false == form2.ClassObj.m_version_flg)
+            if (false == child.ClassObj.m_version_flg)
             {
                 for (i = 0; i < 2; i++)
                 {
@@ -946,7 +946,7 @@ namespace WindowsFormsApplication1
                 }
             }
             // m_com_usb equal to 0 disables every editable communication control.
-            if (0 == form2.form1.m_com_usb)
+            if (0 == child.form1.m_com_usb)
             {
                 // 分類なしでは全項目をマスクする
                 ScreenMask(false);
@@ -955,11 +955,11 @@ namespace WindowsFormsApplication1
             {
                 // Bit 0x0800 of m_option turns the editable controls on; without it they stay
                 // disabled, just as when m_com_usb is 0.
-                if ((form2.ClassObj.m_option & 0x0800) == 0x0800)
+                if ((child.ClassObj.m_option & 0x0800) == 0x0800)
                 {
                     ScreenMask(true);
                     // 0.スレーブの場合、SSAとSEAのvisibleをマスクする
-                    if (form2.ClassObj.m_master == 0)
+                    if (child.ClassObj.m_master == 0)
                     {
                         // Master index 0 greys out both slave address fields. Otherwise the end
                         // address is editable only when a numeric start address is stored, not the
@@ -970,7 +970,7 @@ namespace WindowsFormsApplication1
                     else
                     {
                         comboSSA.Enabled = true;
-                        if (0 == form2.ClassObj.m_slave_sadr)
+                        if (0 == child.ClassObj.m_slave_sadr)
                         {
                             textSEA.Enabled = false;
                         }
@@ -980,7 +980,7 @@ namespace WindowsFormsApplication1
                         }
                     }
                     // 1.スレーブアドレス255はマスタｰ不可なのでグレー
-                    if (255 == form2.ClassObj.m_address)
+                    if (255 == child.ClassObj.m_address)
                     {
                         // An own address of 255 greys out all three master buttons and both slave
                         // address fields, overriding the choices just made.
@@ -1153,33 +1153,33 @@ namespace WindowsFormsApplication1
                 {
                     if (StopBitButtons[0].Checked)
                     {
-                        form2.ClassObj.m_data = 0;
+                        child.ClassObj.m_data = 0;
                     }
                     else if (StopBitButtons[1].Checked)
                     {
-                        form2.ClassObj.m_data = 1;
+                        child.ClassObj.m_data = 1;
                     }
                 }
                 else if (ParityButtons[1].Checked)
                 {
                     if (StopBitButtons[0].Checked)
                     {
-                        form2.ClassObj.m_data = 2;
+                        child.ClassObj.m_data = 2;
                     }
                     else if (StopBitButtons[1].Checked)
                     {
-                        form2.ClassObj.m_data = 3;
+                        child.ClassObj.m_data = 3;
                     }
                 }
                 else if (ParityButtons[2].Checked)
                 {
                     if (StopBitButtons[0].Checked)
                     {
-                        form2.ClassObj.m_data = 4;
+                        child.ClassObj.m_data = 4;
                     }
                     else if (StopBitButtons[1].Checked)
                     {
-                        form2.ClassObj.m_data = 5;
+                        child.ClassObj.m_data = 5;
                     }
                 }
             }
@@ -1189,33 +1189,33 @@ namespace WindowsFormsApplication1
                 {
                     if (StopBitButtons[0].Checked)
                     {
-                        form2.ClassObj.m_data = 6;
+                        child.ClassObj.m_data = 6;
                     }
                     else if (StopBitButtons[1].Checked)
                     {
-                        form2.ClassObj.m_data = 7;
+                        child.ClassObj.m_data = 7;
                     }
                 }
                 else if (ParityButtons[1].Checked)
                 {
                     if (StopBitButtons[0].Checked)
                     {
-                        form2.ClassObj.m_data = 8;
+                        child.ClassObj.m_data = 8;
                     }
                     else if (StopBitButtons[1].Checked)
                     {
-                        form2.ClassObj.m_data = 9;
+                        child.ClassObj.m_data = 9;
                     }
                 }
                 else if (ParityButtons[2].Checked)
                 {
                     if (StopBitButtons[0].Checked)
                     {
-                        form2.ClassObj.m_data = 10;
+                        child.ClassObj.m_data = 10;
                     }
                     else if (StopBitButtons[1].Checked)
                     {
-                        form2.ClassObj.m_data = 11;
+                        child.ClassObj.m_data = 11;
                     }
                 }
             }
@@ -1233,7 +1233,7 @@ namespace WindowsFormsApplication1
             {
                 if (BpsButtons[i].Checked)
                 {
-                    form2.ClassObj.m_bps = (short)i;
+                    child.ClassObj.m_bps = (short)i;
                     break;
                 }
             }
@@ -1251,7 +1251,7 @@ namespace WindowsFormsApplication1
             {
                 if (BccButtons[i].Checked)
                 {
-                    form2.ClassObj.m_bcc = (short)i;
+                    child.ClassObj.m_bcc = (short)i;
                     break;
                 }
             }
@@ -1268,7 +1268,7 @@ namespace WindowsFormsApplication1
             {
                 if (StartCharButtons[i].Checked)
                 {
-                    form2.ClassObj.m_str = (short)i;
+                    child.ClassObj.m_str = (short)i;
                     break;
                 }
             }
@@ -1285,7 +1285,7 @@ namespace WindowsFormsApplication1
             {
                 if (ComModeButtons[i].Checked)
                 {
-                    form2.ClassObj.m_mod = (short)i;
+                    child.ClassObj.m_mod = (short)i;
                     break;
                 }
             }
@@ -1302,7 +1302,7 @@ namespace WindowsFormsApplication1
             {
                 if (MemoryButtons[i].Checked)
                 {
-                    form2.ClassObj.m_mem = (short)i;
+                    child.ClassObj.m_mem = (short)i;
                     break;
                 }
             }
@@ -1321,7 +1321,7 @@ namespace WindowsFormsApplication1
             {
                 if (MasterButtons[mst_index].Checked)
                 {
-                    form2.ClassObj.m_master = (short)mst_index;
+                    child.ClassObj.m_master = (short)mst_index;
                     break;
                 }
             }
@@ -1383,7 +1383,7 @@ namespace WindowsFormsApplication1
             {
                 if (TimeModeButtons[i].Checked)
                 {
-                    form2.ClassObj.m_timset = (short)i;
+                    child.ClassObj.m_timset = (short)i;
                     break;
                 }
             }
@@ -1403,7 +1403,7 @@ namespace WindowsFormsApplication1
             {
                 if (ProtButtons[i].Checked)
                 {
-                    form2.ClassObj.m_prot = (short)i;
+                    child.ClassObj.m_prot = (short)i;
                     break;
                 }
             }
@@ -1624,15 +1624,15 @@ namespace WindowsFormsApplication1
             if (st == "")
             {
                 // ブランク入力
-                textCOMADDRESS.Text = form2.ClassObj.m_address.ToString();
+                textCOMADDRESS.Text = child.ClassObj.m_address.ToString();
                 return;
             }
             // The text is re-parsed here instead of reusing st, so the stored number comes from
             // the same text that was just checked.
-            if (false == form2.input_vol_check(st, 1, (short)maxro))
+            if (false == child.input_vol_check(st, 1, (short)maxro))
             {
                 short work = short.Parse(textCOMADDRESS.Text);
-                form2.ClassObj.m_address = work;
+                child.ClassObj.m_address = work;
                 if (255 == work)
                 {
                     // 255の場合はマスター不可
@@ -1664,7 +1664,7 @@ namespace WindowsFormsApplication1
                                 SSA = 255;
                             }
                             comboSSA.Text = SSA.ToString();
-                            form2.ClassObj.m_slave_sadr = (short)SSA;
+                            child.ClassObj.m_slave_sadr = (short)SSA;
                         }
                         SEA = int.Parse(textSEA.Text);
                         // Example: start address 41 with end address 20 (too low) or 80 (more than
@@ -1673,14 +1673,14 @@ namespace WindowsFormsApplication1
                         {
                             SEA = SSA;
                             textSEA.Text = SEA.ToString();
-                            form2.ClassObj.m_slave_eadr = (short)SEA;
+                            child.ClassObj.m_slave_eadr = (short)SEA;
                         }
                     }
                 }
             }
             // Redisplays the stored address, so accepted input appears in its normalised form and
             // rejected input reverts.
-            textCOMADDRESS.Text = form2.ClassObj.m_address.ToString();
+            textCOMADDRESS.Text = child.ClassObj.m_address.ToString();
         }
 
         /// <summary>
@@ -1695,15 +1695,15 @@ namespace WindowsFormsApplication1
             if (st == "")
             {
                 // ブランク入力
-                textCOMDELEY.Text = form2.ClassObj.m_delay.ToString();
+                textCOMDELEY.Text = child.ClassObj.m_delay.ToString();
                 return;
             }
-            if (false == form2.input_vol_check(st, 1, 500))
+            if (false == child.input_vol_check(st, 1, 500))
             {
 
-                form2.ClassObj.m_delay = short.Parse(textCOMDELEY.Text);
+                child.ClassObj.m_delay = short.Parse(textCOMDELEY.Text);
             }
-            textCOMDELEY.Text = form2.ClassObj.m_delay.ToString();
+            textCOMDELEY.Text = child.ClassObj.m_delay.ToString();
         }
 
         /// <summary>
@@ -1721,7 +1721,7 @@ namespace WindowsFormsApplication1
             if (st == "")
             {
                 // ブランク入力
-                textSEA.Text = form2.ClassObj.m_slave_eadr.ToString();
+                textSEA.Text = child.ClassObj.m_slave_eadr.ToString();
                 return;
             }
             int maxend;
@@ -1731,12 +1731,12 @@ namespace WindowsFormsApplication1
             {
                 maxend = 255;
             }
-            if (false == form2.input_vol_check(st, (short)maxro, (short)maxend))
+            if (false == child.input_vol_check(st, (short)maxro, (short)maxend))
             {
 
-                form2.ClassObj.m_slave_eadr = short.Parse(st);
+                child.ClassObj.m_slave_eadr = short.Parse(st);
             }
-            textSEA.Text = form2.ClassObj.m_slave_eadr.ToString();
+            textSEA.Text = child.ClassObj.m_slave_eadr.ToString();
         }
 
         /// <summary>
@@ -1754,38 +1754,38 @@ namespace WindowsFormsApplication1
             if (st == "")
             {
                 // ブランク入力
-                if (0 == form2.ClassObj.m_slave_sadr)
+                if (0 == child.ClassObj.m_slave_sadr)
                 {
                     comboSSA.SelectedIndex = 0;
                     comboSSA.Text = "bcas";
                 }
                 else
                 {
-                    comboSSA.Text = form2.ClassObj.m_slave_sadr.ToString();
+                    comboSSA.Text = child.ClassObj.m_slave_sadr.ToString();
                 }
                 return;
             }
             if ("bcas" == st)
             {
-                form2.ClassObj.m_slave_sadr = 0;
+                child.ClassObj.m_slave_sadr = 0;
                 comboSSA.SelectedIndex = 0;
                 textSEA.Enabled = false;
                 textSEA.Text = "0";
-                form2.ClassObj.m_slave_eadr = 0;
+                child.ClassObj.m_slave_eadr = 0;
                 return;
             }
             int slv_ad_min;
             // Example: an own address of 10 allows start addresses from 11 to 255.
             slv_ad_min = int.Parse(textCOMADDRESS.Text);
-            if (false == form2.input_vol_check(st, (short)(slv_ad_min + 1), 255))
+            if (false == child.input_vol_check(st, (short)(slv_ad_min + 1), 255))
             {
                 // SSA決定
                 int work;
                 // The raw combo text is parsed here, not the trimmed copy, and is then redisplayed
                 // from the stored value.
                 work = int.Parse(comboSSA.Text);
-                form2.ClassObj.m_slave_sadr = (short)work;
-                comboSSA.Text = form2.ClassObj.m_slave_sadr.ToString();
+                child.ClassObj.m_slave_sadr = (short)work;
+                comboSSA.Text = child.ClassObj.m_slave_sadr.ToString();
                 textSEA.Enabled = true;
                 int SEA;
                 SEA = int.Parse(textSEA.Text);
@@ -1795,19 +1795,19 @@ namespace WindowsFormsApplication1
                 {
                     SEA = work;
                     textSEA.Text = SEA.ToString();
-                    form2.ClassObj.m_slave_eadr = (short)SEA;
+                    child.ClassObj.m_slave_eadr = (short)SEA;
                 }
                 else if (SEA > (work + 29))
                 {
                     SEA = work + 29;
                     textSEA.Text = SEA.ToString();
-                    form2.ClassObj.m_slave_eadr = (short)SEA;
+                    child.ClassObj.m_slave_eadr = (short)SEA;
                 }
             }
             else
             {
                 // SSA不定
-                if (0 == form2.ClassObj.m_slave_sadr)
+                if (0 == child.ClassObj.m_slave_sadr)
                 {
                     // A rejected entry restores the previously stored start address, shown as the
                     // list entry when it is 0.
@@ -1816,7 +1816,7 @@ namespace WindowsFormsApplication1
                 }
                 else
                 {
-                    comboSSA.Text = form2.ClassObj.m_slave_sadr.ToString();
+                    comboSSA.Text = child.ClassObj.m_slave_sadr.ToString();
                 }
             }
         }
@@ -1829,11 +1829,11 @@ namespace WindowsFormsApplication1
         {
             if (comboSSA.SelectedIndex != -1)
             {
-                form2.ClassObj.m_slave_sadr = 0;
+                child.ClassObj.m_slave_sadr = 0;
                 comboSSA.SelectedIndex = 0;
                 textSEA.Enabled = false;
                 textSEA.Text = "0";
-                form2.ClassObj.m_slave_eadr = 0;
+                child.ClassObj.m_slave_eadr = 0;
             }
         }
 
@@ -1843,7 +1843,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void radioButtonM1_Click(object sender, EventArgs e)
         {
-            if (0 == form2.ClassObj.m_timset) return;
+            if (0 == child.ClassObj.m_timset) return;
             TimeModeOutSet();
             TimeInit();
         }
@@ -1853,7 +1853,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void radioButtonM2_Click(object sender, EventArgs e)
         {
-            if (1 == form2.ClassObj.m_timset) return;
+            if (1 == child.ClassObj.m_timset) return;
             TimeModeOutSet();
             TimeInit();
         }
@@ -1900,54 +1900,54 @@ namespace WindowsFormsApplication1
             // unchanged.
             string str;
 
-            str = form2.ClassObj.m_gurtstr[no];
+            str = child.ClassObj.m_gurtstr[no];
             str = str.Trim();
 
             if (str.Length == 4)
             {
-                if (0 == form2.ClassObj.m_timset)
+                if (0 == child.ClassObj.m_timset)
                 {
-                    form2.ClassObj.m_gurt[no] = (short)((((short)str[0]) - 48) * 60);
-                    form2.ClassObj.m_gurt[no] += (short)((((short)str[2]) - 48) * 10);
-                    form2.ClassObj.m_gurt[no] += (short)(((short)str[3]) - 48);
+                    child.ClassObj.m_gurt[no] = (short)((((short)str[0]) - 48) * 60);
+                    child.ClassObj.m_gurt[no] += (short)((((short)str[2]) - 48) * 10);
+                    child.ClassObj.m_gurt[no] += (short)(((short)str[3]) - 48);
                 }
                 else
                 {
-                    form2.ClassObj.m_gurt[no] = (short)((((short)str[0]) - 48) << 8 & 0x0f00);
-                    form2.ClassObj.m_gurt[no] += (short)((((short)str[2]) - 48) << 4 & 0x00f0);
-                    form2.ClassObj.m_gurt[no] += (short)(((short)str[3] - 48) & 0x0f);
+                    child.ClassObj.m_gurt[no] = (short)((((short)str[0]) - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_gurt[no] += (short)((((short)str[2]) - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_gurt[no] += (short)(((short)str[3] - 48) & 0x0f);
                 }
             }
             else if (str.Length == 5)
             {
-                if (0 == form2.ClassObj.m_timset)
+                if (0 == child.ClassObj.m_timset)
                 {
                     // Five characters, as in "12:34": format 0 gives 1*600 + 2*60 + 3*10 + 4 =
                     // 754, and format 1 gives 0x1234.
-                    form2.ClassObj.m_gurt[no] = (short)((((short)str[0]) - 48) * 600);
-                    form2.ClassObj.m_gurt[no] += (short)((((short)str[1]) - 48) * 60);
-                    form2.ClassObj.m_gurt[no] += (short)((((short)str[3]) - 48) * 10);
-                    form2.ClassObj.m_gurt[no] += (short)(((short)str[4]) - 48);
+                    child.ClassObj.m_gurt[no] = (short)((((short)str[0]) - 48) * 600);
+                    child.ClassObj.m_gurt[no] += (short)((((short)str[1]) - 48) * 60);
+                    child.ClassObj.m_gurt[no] += (short)((((short)str[3]) - 48) * 10);
+                    child.ClassObj.m_gurt[no] += (short)(((short)str[4]) - 48);
                 }
                 else
                 {
-                    form2.ClassObj.m_gurt[no] = (short)((((short)str[0]) - 48) << 12 & 0xf000);
-                    form2.ClassObj.m_gurt[no] += (short)((((short)str[1]) - 48) << 8 & 0x0f00);
-                    form2.ClassObj.m_gurt[no] += (short)((((short)str[3]) - 48) << 4 & 0x00f0);
-                    form2.ClassObj.m_gurt[no] += (short)(((short)str[4]) - 48 & 0x0f);
+                    child.ClassObj.m_gurt[no] = (short)((((short)str[0]) - 48) << 12 & 0xf000);
+                    child.ClassObj.m_gurt[no] += (short)((((short)str[1]) - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_gurt[no] += (short)((((short)str[3]) - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_gurt[no] += (short)(((short)str[4]) - 48 & 0x0f);
                 }
             }
             else if (str.Length == 6)
             {
-                if (0 == form2.ClassObj.m_timset)
+                if (0 == child.ClassObj.m_timset)
                 {
                     // Six characters, as in "100:00": format 0 gives 1*6000 = 6000. Format 1 has
                     // only four nibbles, so the leading digit must be '0'.
-                    form2.ClassObj.m_gurt[no] = (short)((((short)str[0]) - 48) * 6000);
-                    form2.ClassObj.m_gurt[no] += (short)((((short)str[1]) - 48) * 600);
-                    form2.ClassObj.m_gurt[no] += (short)((((short)str[2]) - 48) * 60);
-                    form2.ClassObj.m_gurt[no] += (short)((((short)str[4]) - 48) * 10);
-                    form2.ClassObj.m_gurt[no] += (short)(((short)str[5]) - 48);
+                    child.ClassObj.m_gurt[no] = (short)((((short)str[0]) - 48) * 6000);
+                    child.ClassObj.m_gurt[no] += (short)((((short)str[1]) - 48) * 600);
+                    child.ClassObj.m_gurt[no] += (short)((((short)str[2]) - 48) * 60);
+                    child.ClassObj.m_gurt[no] += (short)((((short)str[4]) - 48) * 10);
+                    child.ClassObj.m_gurt[no] += (short)(((short)str[5]) - 48);
                 }
                 else
                 {
@@ -1956,13 +1956,13 @@ namespace WindowsFormsApplication1
                     // last four digits as the pattern 0x9959.
                     if (str[0] != 0x30)
                     {
-                        form2.ClassObj.m_gurtstr[no] = "099:59";
+                        child.ClassObj.m_gurtstr[no] = "099:59";
                         str = "099:59";
                     }
-                    form2.ClassObj.m_gurt[no] = (short)((((short)str[1]) - 48) << 12 & 0xf000);
-                    form2.ClassObj.m_gurt[no] += (short)((((short)str[2]) - 48) << 8 & 0x0f00);
-                    form2.ClassObj.m_gurt[no] += (short)((((short)str[4]) - 48) << 4 & 0x00f0);
-                    form2.ClassObj.m_gurt[no] += (short)(((short)str[5]) - 48 & 0x0f);
+                    child.ClassObj.m_gurt[no] = (short)((((short)str[1]) - 48) << 12 & 0xf000);
+                    child.ClassObj.m_gurt[no] += (short)((((short)str[2]) - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_gurt[no] += (short)((((short)str[4]) - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_gurt[no] += (short)(((short)str[5]) - 48 & 0x0f);
                 }
             }
         }
@@ -1976,62 +1976,62 @@ namespace WindowsFormsApplication1
             // m_timstr[no], including the "099:59" replacement in format 1.
             string str;
 
-            str = form2.ClassObj.m_timstr[no];
+            str = child.ClassObj.m_timstr[no];
             str = str.Trim();
 
             if (str.Length == 4)
             {
-                if (0 == form2.ClassObj.m_timset)
+                if (0 == child.ClassObj.m_timset)
                 {
-                    form2.ClassObj.m_tim[no] = (short)((((short)str[0]) - 48) * 60);
-                    form2.ClassObj.m_tim[no] += (short)((((short)str[2]) - 48) * 10);
-                    form2.ClassObj.m_tim[no] += (short)(((short)str[3]) - 48);
+                    child.ClassObj.m_tim[no] = (short)((((short)str[0]) - 48) * 60);
+                    child.ClassObj.m_tim[no] += (short)((((short)str[2]) - 48) * 10);
+                    child.ClassObj.m_tim[no] += (short)(((short)str[3]) - 48);
                 }
                 else
                 {
-                    form2.ClassObj.m_tim[no] = (short)((((short)str[0]) - 48) << 8 & 0x0f00);
-                    form2.ClassObj.m_tim[no] += (short)((((short)str[2]) - 48) << 4 & 0x00f0);
-                    form2.ClassObj.m_tim[no] += (short)(((short)str[3] - 48) & 0x0f);
+                    child.ClassObj.m_tim[no] = (short)((((short)str[0]) - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_tim[no] += (short)((((short)str[2]) - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_tim[no] += (short)(((short)str[3] - 48) & 0x0f);
                 }
             }
             else if (str.Length == 5)
             {
-                if (0 == form2.ClassObj.m_timset)
+                if (0 == child.ClassObj.m_timset)
                 {
-                    form2.ClassObj.m_tim[no] = (short)((((short)str[0]) - 48) * 600);
-                    form2.ClassObj.m_tim[no] += (short)((((short)str[1]) - 48) * 60);
-                    form2.ClassObj.m_tim[no] += (short)((((short)str[3]) - 48) * 10);
-                    form2.ClassObj.m_tim[no] += (short)(((short)str[4]) - 48);
+                    child.ClassObj.m_tim[no] = (short)((((short)str[0]) - 48) * 600);
+                    child.ClassObj.m_tim[no] += (short)((((short)str[1]) - 48) * 60);
+                    child.ClassObj.m_tim[no] += (short)((((short)str[3]) - 48) * 10);
+                    child.ClassObj.m_tim[no] += (short)(((short)str[4]) - 48);
                 }
                 else
                 {
-                    form2.ClassObj.m_tim[no] = (short)((((short)str[0]) - 48) << 12 & 0xf000);
-                    form2.ClassObj.m_tim[no] += (short)((((short)str[1]) - 48) << 8 & 0x0f00);
-                    form2.ClassObj.m_tim[no] += (short)((((short)str[3]) - 48) << 4 & 0x00f0);
-                    form2.ClassObj.m_tim[no] += (short)(((short)str[4]) - 48 & 0x0f);
+                    child.ClassObj.m_tim[no] = (short)((((short)str[0]) - 48) << 12 & 0xf000);
+                    child.ClassObj.m_tim[no] += (short)((((short)str[1]) - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_tim[no] += (short)((((short)str[3]) - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_tim[no] += (short)(((short)str[4]) - 48 & 0x0f);
                 }
             }
             else if (str.Length == 6)
             {
-                if (0 == form2.ClassObj.m_timset)
+                if (0 == child.ClassObj.m_timset)
                 {
-                    form2.ClassObj.m_tim[no] = (short)((((short)str[0]) - 48) * 6000);
-                    form2.ClassObj.m_tim[no] += (short)((((short)str[1]) - 48) * 600);
-                    form2.ClassObj.m_tim[no] += (short)((((short)str[2]) - 48) * 60);
-                    form2.ClassObj.m_tim[no] += (short)((((short)str[4]) - 48) * 10);
-                    form2.ClassObj.m_tim[no] += (short)(((short)str[5]) - 48);
+                    child.ClassObj.m_tim[no] = (short)((((short)str[0]) - 48) * 6000);
+                    child.ClassObj.m_tim[no] += (short)((((short)str[1]) - 48) * 600);
+                    child.ClassObj.m_tim[no] += (short)((((short)str[2]) - 48) * 60);
+                    child.ClassObj.m_tim[no] += (short)((((short)str[4]) - 48) * 10);
+                    child.ClassObj.m_tim[no] += (short)(((short)str[5]) - 48);
                 }
                 else
                 {
                     if (str[0] != 0x30)
                     {
-                        form2.ClassObj.m_timstr[no] = "099:59";
+                        child.ClassObj.m_timstr[no] = "099:59";
                         str = "099:59";
                     }
-                    form2.ClassObj.m_tim[no] = (short)((((short)str[1]) - 48) << 12 & 0xf000);
-                    form2.ClassObj.m_tim[no] += (short)((((short)str[2]) - 48) << 8 & 0x0f00);
-                    form2.ClassObj.m_tim[no] += (short)((((short)str[4]) - 48) << 4 & 0x00f0);
-                    form2.ClassObj.m_tim[no] += (short)(((short)str[5]) - 48 & 0x0f);
+                    child.ClassObj.m_tim[no] = (short)((((short)str[1]) - 48) << 12 & 0xf000);
+                    child.ClassObj.m_tim[no] += (short)((((short)str[2]) - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_tim[no] += (short)((((short)str[4]) - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_tim[no] += (short)(((short)str[5]) - 48 & 0x0f);
                 }
             }
         }
@@ -2045,7 +2045,7 @@ namespace WindowsFormsApplication1
             // in any case is skipped, so its numeric entry keeps whatever value it had.
             string str;
 
-            str = form2.ClassObj.m_tsonstr[pat, no];
+            str = child.ClassObj.m_tsonstr[pat, no];
             str = str.Trim();
             str = str.ToLower();
 
@@ -2055,57 +2055,57 @@ namespace WindowsFormsApplication1
             }
             else if (str.Length == 4)
             {
-                if (0 == form2.ClassObj.m_timset)
+                if (0 == child.ClassObj.m_timset)
                 {
-                    form2.ClassObj.m_tson[pat, no] = (short)((((short)str[0]) - 48) * 60);
-                    form2.ClassObj.m_tson[pat, no] += (short)((((short)str[2]) - 48) * 10);
-                    form2.ClassObj.m_tson[pat, no] += (short)(((short)str[3]) - 48);
+                    child.ClassObj.m_tson[pat, no] = (short)((((short)str[0]) - 48) * 60);
+                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[2]) - 48) * 10);
+                    child.ClassObj.m_tson[pat, no] += (short)(((short)str[3]) - 48);
                 }
                 else
                 {
-                    form2.ClassObj.m_tson[pat, no] = (short)((((short)str[0]) - 48) << 8 & 0x0f00);
-                    form2.ClassObj.m_tson[pat, no] += (short)((((short)str[2]) - 48) << 4 & 0x00f0);
-                    form2.ClassObj.m_tson[pat, no] += (short)(((short)str[3] - 48) & 0x0f);
+                    child.ClassObj.m_tson[pat, no] = (short)((((short)str[0]) - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[2]) - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_tson[pat, no] += (short)(((short)str[3] - 48) & 0x0f);
                 }
             }
             else if (str.Length == 5)
             {
-                if (0 == form2.ClassObj.m_timset)
+                if (0 == child.ClassObj.m_timset)
                 {
-                    form2.ClassObj.m_tson[pat, no] = (short)((((short)str[0]) - 48) * 600);
-                    form2.ClassObj.m_tson[pat, no] += (short)((((short)str[1]) - 48) * 60);
-                    form2.ClassObj.m_tson[pat, no] += (short)((((short)str[3]) - 48) * 10);
-                    form2.ClassObj.m_tson[pat, no] += (short)(((short)str[4]) - 48);
+                    child.ClassObj.m_tson[pat, no] = (short)((((short)str[0]) - 48) * 600);
+                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[1]) - 48) * 60);
+                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[3]) - 48) * 10);
+                    child.ClassObj.m_tson[pat, no] += (short)(((short)str[4]) - 48);
                 }
                 else
                 {
-                    form2.ClassObj.m_tson[pat, no] = (short)((((short)str[0]) - 48) << 12 & 0xf000);
-                    form2.ClassObj.m_tson[pat, no] += (short)((((short)str[1]) - 48) << 8 & 0x0f00);
-                    form2.ClassObj.m_tson[pat, no] += (short)((((short)str[3]) - 48) << 4 & 0x00f0);
-                    form2.ClassObj.m_tson[pat, no] += (short)(((short)str[4]) - 48 & 0x0f);
+                    child.ClassObj.m_tson[pat, no] = (short)((((short)str[0]) - 48) << 12 & 0xf000);
+                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[1]) - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[3]) - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_tson[pat, no] += (short)(((short)str[4]) - 48 & 0x0f);
                 }
             }
             else if (str.Length == 6)
             {
-                if (0 == form2.ClassObj.m_timset)
+                if (0 == child.ClassObj.m_timset)
                 {
-                    form2.ClassObj.m_tson[pat, no] = (short)((((short)str[0]) - 48) * 6000);
-                    form2.ClassObj.m_tson[pat, no] += (short)((((short)str[1]) - 48) * 600);
-                    form2.ClassObj.m_tson[pat, no] += (short)((((short)str[2]) - 48) * 60);
-                    form2.ClassObj.m_tson[pat, no] += (short)((((short)str[4]) - 48) * 10);
-                    form2.ClassObj.m_tson[pat, no] += (short)(((short)str[5]) - 48);
+                    child.ClassObj.m_tson[pat, no] = (short)((((short)str[0]) - 48) * 6000);
+                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[1]) - 48) * 600);
+                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[2]) - 48) * 60);
+                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[4]) - 48) * 10);
+                    child.ClassObj.m_tson[pat, no] += (short)(((short)str[5]) - 48);
                 }
                 else
                 {
                     if (str[0] != 0x30)
                     {
-                        form2.ClassObj.m_tsonstr[pat, no] = "099:59";
+                        child.ClassObj.m_tsonstr[pat, no] = "099:59";
                         str = "099:59";
                     }
-                    form2.ClassObj.m_tson[pat, no] = (short)((((short)str[1]) - 48) << 12 & 0xf000);
-                    form2.ClassObj.m_tson[pat, no] += (short)((((short)str[2]) - 48) << 8 & 0x0f00);
-                    form2.ClassObj.m_tson[pat, no] += (short)((((short)str[4]) - 48) << 4 & 0x00f0);
-                    form2.ClassObj.m_tson[pat, no] += (short)(((short)str[5]) - 48 & 0x0f);
+                    child.ClassObj.m_tson[pat, no] = (short)((((short)str[1]) - 48) << 12 & 0xf000);
+                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[2]) - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[4]) - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_tson[pat, no] += (short)(((short)str[5]) - 48 & 0x0f);
                 }
             }
         }
@@ -2118,7 +2118,7 @@ namespace WindowsFormsApplication1
             // Signal-off counterpart of StepTimeSigOn: "off" entries are skipped, and the others
             // are re-encoded into m_tsoff in the current format.
             string str;
-            str = form2.ClassObj.m_tsoffstr[pat, no];
+            str = child.ClassObj.m_tsoffstr[pat, no];
             str = str.Trim();
             str = str.ToLower();
 
@@ -2128,57 +2128,57 @@ namespace WindowsFormsApplication1
             }
             else if (str.Length == 4)
             {
-                if (0 == form2.ClassObj.m_timset)
+                if (0 == child.ClassObj.m_timset)
                 {
-                    form2.ClassObj.m_tsoff[pat, no] = (short)((((short)str[0]) - 48) * 60);
-                    form2.ClassObj.m_tsoff[pat, no] += (short)((((short)str[2]) - 48) * 10);
-                    form2.ClassObj.m_tsoff[pat, no] += (short)(((short)str[3]) - 48);
+                    child.ClassObj.m_tsoff[pat, no] = (short)((((short)str[0]) - 48) * 60);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[2]) - 48) * 10);
+                    child.ClassObj.m_tsoff[pat, no] += (short)(((short)str[3]) - 48);
                 }
                 else
                 {
-                    form2.ClassObj.m_tsoff[pat, no] = (short)((((short)str[0]) - 48) << 8 & 0x0f00);
-                    form2.ClassObj.m_tsoff[pat, no] += (short)((((short)str[2]) - 48) << 4 & 0x00f0);
-                    form2.ClassObj.m_tsoff[pat, no] += (short)(((short)str[3] - 48) & 0x0f);
+                    child.ClassObj.m_tsoff[pat, no] = (short)((((short)str[0]) - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[2]) - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_tsoff[pat, no] += (short)(((short)str[3] - 48) & 0x0f);
                 }
             }
             else if (str.Length == 5)
             {
-                if (0 == form2.ClassObj.m_timset)
+                if (0 == child.ClassObj.m_timset)
                 {
-                    form2.ClassObj.m_tsoff[pat, no] = (short)((((short)str[0]) - 48) * 600);
-                    form2.ClassObj.m_tsoff[pat, no] += (short)((((short)str[1]) - 48) * 60);
-                    form2.ClassObj.m_tsoff[pat, no] += (short)((((short)str[3]) - 48) * 10);
-                    form2.ClassObj.m_tsoff[pat, no] += (short)(((short)str[4]) - 48);
+                    child.ClassObj.m_tsoff[pat, no] = (short)((((short)str[0]) - 48) * 600);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[1]) - 48) * 60);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[3]) - 48) * 10);
+                    child.ClassObj.m_tsoff[pat, no] += (short)(((short)str[4]) - 48);
                 }
                 else
                 {
-                    form2.ClassObj.m_tsoff[pat, no] = (short)((((short)str[0]) - 48) << 12 & 0xf000);
-                    form2.ClassObj.m_tsoff[pat, no] += (short)((((short)str[1]) - 48) << 8 & 0x0f00);
-                    form2.ClassObj.m_tsoff[pat, no] += (short)((((short)str[3]) - 48) << 4 & 0x00f0);
-                    form2.ClassObj.m_tsoff[pat, no] += (short)(((short)str[4]) - 48 & 0x0f);
+                    child.ClassObj.m_tsoff[pat, no] = (short)((((short)str[0]) - 48) << 12 & 0xf000);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[1]) - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[3]) - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_tsoff[pat, no] += (short)(((short)str[4]) - 48 & 0x0f);
                 }
             }
             else if (str.Length == 6)
             {
-                if (0 == form2.ClassObj.m_timset)
+                if (0 == child.ClassObj.m_timset)
                 {
-                    form2.ClassObj.m_tsoff[pat, no] = (short)((((short)str[0]) - 48) * 6000);
-                    form2.ClassObj.m_tsoff[pat, no] += (short)((((short)str[1]) - 48) * 600);
-                    form2.ClassObj.m_tsoff[pat, no] += (short)((((short)str[2]) - 48) * 60);
-                    form2.ClassObj.m_tsoff[pat, no] += (short)((((short)str[4]) - 48) * 10);
-                    form2.ClassObj.m_tsoff[pat, no] += (short)(((short)str[5]) - 48);
+                    child.ClassObj.m_tsoff[pat, no] = (short)((((short)str[0]) - 48) * 6000);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[1]) - 48) * 600);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[2]) - 48) * 60);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[4]) - 48) * 10);
+                    child.ClassObj.m_tsoff[pat, no] += (short)(((short)str[5]) - 48);
                 }
                 else
                 {
                     if (str[0] != '0')
                     {
-                        form2.ClassObj.m_tsoffstr[pat, no] = "099:59";
+                        child.ClassObj.m_tsoffstr[pat, no] = "099:59";
                         str = "099:59";
                     }
-                    form2.ClassObj.m_tsoff[pat, no] = (short)((((short)str[1]) - 48) << 12 & 0xf000);
-                    form2.ClassObj.m_tsoff[pat, no] += (short)((((short)str[2]) - 48) << 8 & 0x0f00);
-                    form2.ClassObj.m_tsoff[pat, no] += (short)((((short)str[4]) - 48) << 4 & 0x00f0);
-                    form2.ClassObj.m_tsoff[pat, no] += (short)(((short)str[5]) - 48 & 0x0f);
+                    child.ClassObj.m_tsoff[pat, no] = (short)((((short)str[1]) - 48) << 12 & 0xf000);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[2]) - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[4]) - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_tsoff[pat, no] += (short)(((short)str[5]) - 48 & 0x0f);
                 }
             }
         }
@@ -2188,7 +2188,7 @@ namespace WindowsFormsApplication1
             // Fills the parent's second panel but never shrinks below the designed size. Example:
             // a 600×400 panel with a 700×500 design gives a 700×500 form; a 900×600 panel gives
             // 900×600.
-            Size p2size = form2.splitContainer1.Panel2.ClientSize;
+            Size p2size = child.splitContainer1.Panel2.ClientSize;
             if (p2size.Width >= size_width)
             {
                 this.Width = p2size.Width;
@@ -2214,11 +2214,11 @@ namespace WindowsFormsApplication1
             // speed group otherwise.
             if (this.ActiveControl == null)
             {
-                if (0 == form2.form1.m_com_usb)
+                if (0 == child.form1.m_com_usb)
                 {
                     this.ActiveControl = this.TimeMode;
                 }
-                else if ((form2.ClassObj.m_option & 0x0800) == 0x0800)
+                else if ((child.ClassObj.m_option & 0x0800) == 0x0800)
                 {
                     this.ActiveControl = this.Speed;
                 }

@@ -31,7 +31,7 @@ namespace WindowsFormsApplication1
         // 現在のPV/SVを追加して描き直す
         public void plotinit()
         {
-            Child c = monitor.form2;
+            Child c = monitor.child;
             if (!c.monitor_recive || c.monitor_comerr)
             {
                 return;
@@ -67,7 +67,7 @@ namespace WindowsFormsApplication1
                 min -= 1;
                 max += 1;
             }
-            string fmt = monitor.form2.monitor_dpstr;
+            string fmt = monitor.child.monitor_dpstr;
             g.DrawString(max.ToString(fmt), Font, Brushes.White, 2, r.Top - 6);
             g.DrawString(min.ToString(fmt), Font, Brushes.White, 2, r.Bottom - 6);
             g.DrawString("PV", Font, Brushes.Lime, r.Left, r.Bottom + 8);

@@ -1,9 +1,9 @@
 /*
- * Shows the controller values that the owning Child object (form2) keeps in its monitor_* fields,
+ * Shows the controller values that the owning Child object (child) keeps in its monitor_* fields,
  * and redraws them every 500 ms from timer1 once view_init has started the timer. The Load handler
  * first groups the lamp labels into arrays, then runs view_size and view_init. On each pass
  * StatusParameter colours the lamps, Display_On fills the number labels, and Display_Off blanks
- * them. The RUN, HLD and ADV buttons each write one value through form2.form1, wait a second and
+ * them. The RUN, HLD and ADV buttons each write one value through child.form1, wait a second and
  * read the status word back, with every exchange wrapped in Port_Set(0) and Port_Set(1). The
  * button captions double as command state, and a 0/1 flash flag toggled on each tick makes some
  * lamps blink.
@@ -20,27 +20,27 @@ namespace WindowsFormsApplication1
 	public class MonitorView : Form
 	{
 		/// <summary>
-		/// Source of every value shown; form2.form1 supplies monitor_on, the port calls and the
+		/// Source of every value shown; child.form1 supplies monitor_on, the port calls and the
 		/// link settings.
 		/// </summary>
-		public Child form2;
+		public Child child;
 		/// <summary>
 		/// Refers to the open graph dialog only while graph_flg is true; the using block in the
 		/// graph button handler disposes it.
 		/// </summary>
 		private GraphView graph;
 		/// <summary>
-		/// Filled in Load so that index i matches bit 0x10 &lt;&lt; i of form2.monitor_evflg; e.g.
+		/// Filled in Load so that index i matches bit 0x10 &lt;&lt; i of child.monitor_evflg; e.g.
 		/// DO1 is bit 0x10 and DO6 is bit 0x200.
 		/// </summary>
 		private Label[] DoLabels;
 		/// <summary>
-		/// Index i matches bit 1 &lt;&lt; i of form2.monitor_evflg, so EV1 to EV4 use bits 0x01 to
+		/// Index i matches bit 1 &lt;&lt; i of child.monitor_evflg, so EV1 to EV4 use bits 0x01 to
 		/// 0x08.
 		/// </summary>
 		private Label[] EvLabels;
 		/// <summary>
-		/// Index i matches bit 1 &lt;&lt; i of form2.monitor_diflg, so DI1 to DI7 use bits 0x01 to
+		/// Index i matches bit 1 &lt;&lt; i of child.monitor_diflg, so DI1 to DI7 use bits 0x01 to
 		/// 0x40.
 		/// </summary>
 		private Label[] DiLabels;
@@ -146,10 +146,10 @@ namespace WindowsFormsApplication1
 		public Label labelMessage;
 		private System.Windows.Forms.Timer timer1;
 
-		public MonitorView(Child form2obj)
+		public MonitorView(Child childobj)
 		{
 			// Kept before InitializeComponent, although nothing here reads it until Load.
-			form2 = form2obj;
+			child = childobj;
 			InitializeComponent();
 			// Read after InitializeComponent has applied the resource layout, so the minimum size
 			// is the designed size.
@@ -268,7 +268,7 @@ namespace WindowsFormsApplication1
 
 		/// <summary>
 		/// Disables all four buttons first; they are re-enabled here or by a later tick only after
-		/// form2.monitor_recive becomes true, so commands cannot be sent before any data has
+		/// child.monitor_recive becomes true, so commands cannot be sent before any data has
 		/// arrived.
 		/// </summary>
 		public void view_init()
@@ -281,23 +281,23 @@ namespace WindowsFormsApplication1
 			// When monitoring is off the timer stops and Display_Off(0) also clears the message
 			// and the marker, while StatusParameter draws every lamp unlit because each lit
 			// condition requires monitor_on.
-			if (form2.form1.monitor_on) {
+			if (child.form1.monitor_on) {
 				// Blinking lamps start dark; the first tick also draws with 0 before toggling, so
 				// they first light on the second tick.
 				flash_on = 0;
 				Display_On();
 				StatusParameter();
-				// Redraws the button captions from the flags cached on form2 and sends nothing
+				// Redraws the button captions from the flags cached on child and sends nothing
 				// over the port.
 				StatusButton();
-				if (form2.monitor_recive) {
+				if (child.monitor_recive) {
 					buttonRUN.Enabled = true;
 					buttonHLD.Enabled = true;
 					buttonADV.Enabled = true;
 					buttonGRAPH.Enabled = true;
-					labelMessage.Text = form2.monitor_msg;
+					labelMessage.Text = child.monitor_msg;
 				}
-				if (form2.monitor_mark) {
+				if (child.monitor_mark) {
 					labelMONITARING.Text = "*";
 				}else{
 					labelMONITARING.Text = "";
@@ -320,7 +320,7 @@ namespace WindowsFormsApplication1
 		/// </summary>
 		private void Display_On()
 		{
-			if (form2.monitor_comerr == false) {
+			if (child.monitor_comerr == false) {
 				string pv = "";
 				string sv = "";
 				string out1 = "";
@@ -339,91 +339,91 @@ namespace WindowsFormsApplication1
 				string rem_sv = "";
 				string rem2 = "";
 
-				if (form2.monitor_recive) {
+				if (child.monitor_recive) {
 					// The ushort cast compares the low 16 bits as unsigned, so a signed 16-bit
 					// -32768 also matches 0x8000; 0x7FFF is checked without the cast.
-					if ((ushort)form2.monitor_pv == 0x8000) {
+					if ((ushort)child.monitor_pv == 0x8000) {
 						pv = "Sc_LL";
-					} else if (form2.monitor_pv == 0x7FFF) {
+					} else if (child.monitor_pv == 0x7FFF) {
 						pv = "Sc_HH";
 					} else {
-						// Scaled by form2.vol_dp_change with the decimal-point setting, then
-						// formatted with form2.monitor_dpstr.
-						pv = form2.vol_dp_change(form2.monitor_pv,form2.monitor_dp).ToString(form2.monitor_dpstr);
+						// Scaled by child.vol_dp_change with the decimal-point setting, then
+						// formatted with child.monitor_dpstr.
+						pv = child.vol_dp_change(child.monitor_pv,child.monitor_dp).ToString(child.monitor_dpstr);
 					}
-					sv = form2.vol_dp_change(form2.monitor_sv,form2.monitor_dp).ToString(form2.monitor_dpstr);
+					sv = child.vol_dp_change(child.monitor_sv,child.monitor_dp).ToString(child.monitor_dpstr);
 					// An SV number of 10 shows "R" and sets bit 0x02 of the shared
-					// form2.monitor_etcflg; any other number shows itself and clears that bit.
-					// Drawing therefore changes form2 state on every pass.
-					if (form2.monitor_svno != 10) {
-						rem = form2.monitor_svno.ToString();
-						form2.monitor_etcflg &= ~(0x02);
+					// child.monitor_etcflg; any other number shows itself and clears that bit.
+					// Drawing therefore changes child state on every pass.
+					if (child.monitor_svno != 10) {
+						rem = child.monitor_svno.ToString();
+						child.monitor_etcflg &= ~(0x02);
 					} else {
 						rem = "R";
-						form2.monitor_etcflg |= 0x02;
-						if ((ushort)form2.monitor_rem == 0x8000) {
+						child.monitor_etcflg |= 0x02;
+						if ((ushort)child.monitor_rem == 0x8000) {
 							rem_sv = "RM_LL";
-						} else if (form2.monitor_rem == 0x7FFF) {
+						} else if (child.monitor_rem == 0x7FFF) {
 							rem_sv = "RM_HH";
 						} else {
-							rem_sv = form2.vol_dp_change(form2.monitor_sv,99).ToString(form2.sp_form_make());
+							rem_sv = child.vol_dp_change(child.monitor_sv,99).ToString(child.sp_form_make());
 						}
 					}
 
 					labelOUT1STA.ForeColor = Color.White;
 					// Both outputs always show one decimal: they are scaled with a fixed 1 and
 					// formatted as "F1".
-					out1 = form2.vol_dp_change(form2.monitor_out1,1).ToString("F1");
+					out1 = child.vol_dp_change(child.monitor_out1,1).ToString("F1");
 					// OUT2 and its caption appear only when bit 0x01 of monitor_option is set.
-					if ((form2.monitor_option & 0x01) == 0x01) {
+					if ((child.monitor_option & 0x01) == 0x01) {
 						labelOUT2STA.ForeColor = Color.White;
-						out2 = form2.vol_dp_change(form2.monitor_out2,1).ToString("F1");
+						out2 = child.vol_dp_change(child.monitor_out2,1).ToString("F1");
 					}else{
 						labelOUT2STA.ForeColor = Color.Black;
 						out2 = "";
 					}
 					// Both heater currents are shown only when monitor_op_e2 is nonzero; 0x7FFE
 					// shows "-----" rather than a number.
-					if (form2.monitor_op_e2 != 0) {
+					if (child.monitor_op_e2 != 0) {
 						labelCT1STA.ForeColor = Color.White;
-						if ((ushort)form2.monitor_ct1 == 0x8000) {
+						if ((ushort)child.monitor_ct1 == 0x8000) {
 							ct1 = "Ct_LL";
-						} else if (form2.monitor_ct1 == 0x7FFF) {
+						} else if (child.monitor_ct1 == 0x7FFF) {
 							ct1 = "Ct_HH";
-						} else if (form2.monitor_ct1 == 0x7FFE) {
+						} else if (child.monitor_ct1 == 0x7FFE) {
 							ct1 = "-----";
 						} else {
-							ct1 = form2.vol_dp_change(form2.monitor_ct1,1).ToString("F1");
+							ct1 = child.vol_dp_change(child.monitor_ct1,1).ToString("F1");
 						}
 					}else{
 						labelCT1STA.ForeColor = Color.Black;
 						ct1 = "";
 					}
-					if (form2.monitor_op_e2 != 0) {
+					if (child.monitor_op_e2 != 0) {
 						labelCT2STA.ForeColor = Color.White;
-						if ((ushort)form2.monitor_ct2 == 0x8000) {
+						if ((ushort)child.monitor_ct2 == 0x8000) {
 							ct2 = "Ct_LL";
-						} else if (form2.monitor_ct2 == 0x7FFF) {
+						} else if (child.monitor_ct2 == 0x7FFF) {
 							ct2 = "Ct_HH";
-						} else if (form2.monitor_ct2 == 0x7FFE) {
+						} else if (child.monitor_ct2 == 0x7FFE) {
 							ct2 = "-----";
 						} else {
-							ct2 = form2.vol_dp_change(form2.monitor_ct2,1).ToString("F1");
+							ct2 = child.vol_dp_change(child.monitor_ct2,1).ToString("F1");
 						}
 					}else{
 						labelCT2STA.ForeColor = Color.Black;
 						ct2 = "";
 					}
 					// The remote value is gated by monitor_op_e1 and formatted with
-					// form2.sp_form_make() instead of the PV format string.
-					if (form2.monitor_op_e1 != 0) {
+					// child.sp_form_make() instead of the PV format string.
+					if (child.monitor_op_e1 != 0) {
 						labelREMSTA.ForeColor = Color.White;
-						if ((ushort)form2.monitor_rem == 0x8000) {
+						if ((ushort)child.monitor_rem == 0x8000) {
 							rem2 = "RM_LL";
-						} else if (form2.monitor_rem == 0x7FFF) {
+						} else if (child.monitor_rem == 0x7FFF) {
 							rem2 = "RM_HH";
 						} else {
-							rem2 = form2.vol_dp_change(form2.monitor_rem,99).ToString(form2.sp_form_make());
+							rem2 = child.vol_dp_change(child.monitor_rem,99).ToString(child.sp_form_make());
 						}
 					}else{
 						labelREMSTA.ForeColor = Color.Black;
@@ -431,35 +431,35 @@ namespace WindowsFormsApplication1
 					}
 					// A value of 0x7FFE leaves the pattern text empty and clears bit 0x10 of
 					// monitor_etcflg; the step number below does the same with bit 0x20.
-					if (form2.monitor_ptnno == 0x7FFE) {
-						form2.monitor_etcflg &= ~(0x10);
+					if (child.monitor_ptnno == 0x7FFE) {
+						child.monitor_etcflg &= ~(0x10);
 					} else {
-						form2.monitor_etcflg |= 0x10;
-						ptn = form2.monitor_ptnno.ToString();
+						child.monitor_etcflg |= 0x10;
+						ptn = child.monitor_ptnno.ToString();
 					}
-					if (form2.monitor_stpno == 0x7FFE) {
-						form2.monitor_etcflg &= ~(0x20);
+					if (child.monitor_stpno == 0x7FFE) {
+						child.monitor_etcflg &= ~(0x20);
 					} else {
-						form2.monitor_etcflg |= 0x20;
-						stp = form2.monitor_stpno.ToString();
+						child.monitor_etcflg |= 0x20;
+						stp = child.monitor_stpno.ToString();
 					}
 					// For these counters 0x7FFE means hide the value and darken its caption; any
 					// other value is shown as a plain integer.
-					if (form2.monitor_pid == 0x7FFE) {
+					if (child.monitor_pid == 0x7FFE) {
 						pid = "";
 						labelPIDSTA.ForeColor = Color.Black;
 					} else {
 						labelPIDSTA.ForeColor = Color.White;
-						pid = form2.monitor_pid.ToString();
+						pid = child.monitor_pid.ToString();
 					}
-					if (form2.monitor_ptncnt == 0x7FFE) {
+					if (child.monitor_ptncnt == 0x7FFE) {
 						ptncnt = "";
 						labelPTNCNTSTA.ForeColor = Color.Black;
 					} else {
 						labelPTNCNTSTA.ForeColor = Color.White;
-						ptncnt = form2.monitor_ptncnt.ToString();
+						ptncnt = child.monitor_ptncnt.ToString();
 					}
-					if (form2.monitor_time == 0x7FFE) {
+					if (child.monitor_time == 0x7FFE) {
 						stptime = "";
 						labelSTPTIMESTA.ForeColor = Color.Black;
 					} else {
@@ -469,53 +469,53 @@ namespace WindowsFormsApplication1
 						// 123 and 4, so "123:04". Otherwise each 4-bit nibble is printed as a
 						// digit, so 0x1234 gives "012:34".
 						char[] stptime_c = {'0','0','0','0','0','0'};
-						if (form2.monitor_timset == 0) {
+						if (child.monitor_timset == 0) {
 							// Below 100 minutes only two minute digits are computed and the first
 							// character stays '0'.
-							if (form2.monitor_time < (100 * 60)) {
+							if (child.monitor_time < (100 * 60)) {
 								stptime_c[0] = '0';
-								stptime_c[1] = (char)((int)(form2.monitor_time / 60 / 10) + 0x30);
-								stptime_c[2] = (char)((int)(form2.monitor_time / 60 % 10) + 0x30);
+								stptime_c[1] = (char)((int)(child.monitor_time / 60 / 10) + 0x30);
+								stptime_c[2] = (char)((int)(child.monitor_time / 60 % 10) + 0x30);
 								stptime_c[3] = ':';
-								stptime_c[4] = (char)((int)(form2.monitor_time % 60 / 10) + 0x30);
-								stptime_c[5] = (char)((int)(form2.monitor_time % 60 % 10) + 0x30);;
+								stptime_c[4] = (char)((int)(child.monitor_time % 60 / 10) + 0x30);
+								stptime_c[5] = (char)((int)(child.monitor_time % 60 % 10) + 0x30);;
 							} else {
-								stptime_c[0] = (char)((int)(form2.monitor_time / 60 / 100) + 0x30);
-								stptime_c[1] = (char)((int)(form2.monitor_time / 60 % 100 / 10) + 0x30);
-								stptime_c[2] = (char)((int)(form2.monitor_time / 60 % 100 % 10) + 0x30);
+								stptime_c[0] = (char)((int)(child.monitor_time / 60 / 100) + 0x30);
+								stptime_c[1] = (char)((int)(child.monitor_time / 60 % 100 / 10) + 0x30);
+								stptime_c[2] = (char)((int)(child.monitor_time / 60 % 100 % 10) + 0x30);
 								stptime_c[3] = ':';
-								stptime_c[4] = (char)((int)(form2.monitor_time % 60 / 10) + 0x30);
-								stptime_c[5] = (char)((int)(form2.monitor_time % 60 % 10) + 0x30);;
+								stptime_c[4] = (char)((int)(child.monitor_time % 60 / 10) + 0x30);
+								stptime_c[5] = (char)((int)(child.monitor_time % 60 % 10) + 0x30);;
 							}
 						} else {
 							stptime_c[0] = '0';
-							stptime_c[1] = (char)(((form2.monitor_time >> 12) & 0xF) + 0x30);
-							stptime_c[2] = (char)(((form2.monitor_time >>  8) & 0xF) + 0x30);
+							stptime_c[1] = (char)(((child.monitor_time >> 12) & 0xF) + 0x30);
+							stptime_c[2] = (char)(((child.monitor_time >>  8) & 0xF) + 0x30);
 							stptime_c[3] = ':';
-							stptime_c[4] = (char)(((form2.monitor_time >>  4) & 0xF) + 0x30);
-							stptime_c[5] = (char)(((form2.monitor_time >>  0) & 0xF) + 0x30);
+							stptime_c[4] = (char)(((child.monitor_time >>  4) & 0xF) + 0x30);
+							stptime_c[5] = (char)(((child.monitor_time >>  0) & 0xF) + 0x30);
 						}
 						String String_Time = new string(stptime_c);
 						stptime = String_Time;
 					}
-					if (form2.monitor_stproop == 0x7FFE) {
+					if (child.monitor_stproop == 0x7FFE) {
 						stploop = "";
 						labelSTPLOOPSTA.ForeColor = Color.Black;
 					} else {
 						labelSTPLOOPSTA.ForeColor = Color.White;
-						stploop = form2.monitor_stproop.ToString();
+						stploop = child.monitor_stproop.ToString();
 					}
 					// 0 shows "-----" and 1 to 10 show ordinals; any other value leaves the text
 					// empty but keeps the caption lit.
-					if (form2.monitor_link == 0x7FFE) {
+					if (child.monitor_link == 0x7FFE) {
 						link = "";
 						labelPTNLINKSTA.ForeColor = Color.Black;
-					} else if (form2.monitor_link == 0) {
+					} else if (child.monitor_link == 0) {
 						labelPTNLINKSTA.ForeColor = Color.White;
 						link = "-----";
 					} else {
 						labelPTNLINKSTA.ForeColor = Color.White;
-						switch (form2.monitor_link) {
+						switch (child.monitor_link) {
 							case  1:
 								link = "1st";
 								break;
@@ -551,12 +551,12 @@ namespace WindowsFormsApplication1
 								break;
 						}
 					}
-					if (form2.monitor_ptnlinkrep == 0x7FFE) {
+					if (child.monitor_ptnlinkrep == 0x7FFE) {
 						linkrep = "";
 						labelPTNLINREPSTA.ForeColor = Color.Black;
 					} else {
 						labelPTNLINREPSTA.ForeColor = Color.White;
-						linkrep = form2.monitor_ptnlinkrep.ToString();
+						linkrep = child.monitor_ptnlinkrep.ToString();
 					}
 
 					labelPV.Text = pv;
@@ -564,18 +564,18 @@ namespace WindowsFormsApplication1
 					// pattern field shows the SV number or "R". SV switches to the remote value
 					// when runflg bit 0x08 is set, the same bit that lights the REMO lamp. The
 					// step field is left empty if progflg bit 0x01 is set and shows "--" if not.
-					if ((form2.monitor_progflg & 0x8000) == 0x8000) {
+					if ((child.monitor_progflg & 0x8000) == 0x8000) {
 						labelSV.Text = sv;
 						labelPTN.Text = ptn;
 						labelSTP.Text = stp;
 					} else {
-						if ((form2.monitor_runflg & 0x08) == 0x08) {
+						if ((child.monitor_runflg & 0x08) == 0x08) {
 							labelSV.Text = rem_sv;
 						} else {
 							labelSV.Text = sv;
 						}
 						labelPTN.Text = rem;
-						if ((form2.monitor_progflg & 0x01) == 0x01) {
+						if ((child.monitor_progflg & 0x01) == 0x01) {
 							labelSTP.Text = "";
 						} else {
 							labelSTP.Text = "--";
@@ -597,7 +597,7 @@ namespace WindowsFormsApplication1
 					labelPV.Text = "----";
 				}
 			} else {
-				if (form2.monitor_recive) {
+				if (child.monitor_recive) {
 					Display_Off(1);
 					labelPV.Text = "ERROR";
 				} else {
@@ -662,7 +662,7 @@ namespace WindowsFormsApplication1
 			for (int i = 0; i < EvLabels.Length; i++) {
 				EvLabels[i].BackColor = Color.Black;
 				EvLabels[i].ForeColor = Color.White;
-				if (form2.form1.monitor_on && form2.monitor_recive && ((form2.monitor_evflg & (1 << i)) != 0) && (form2.monitor_comerr == false)) {
+				if (child.form1.monitor_on && child.monitor_recive && ((child.monitor_evflg & (1 << i)) != 0) && (child.monitor_comerr == false)) {
 					EvLabels[i].BackColor = Color.Red;
 					EvLabels[i].ForeColor = Color.Black;
 				}
@@ -670,7 +670,7 @@ namespace WindowsFormsApplication1
 			for (int i = 0; i < DoLabels.Length; i++) {
 				DoLabels[i].BackColor = Color.Black;
 				DoLabels[i].ForeColor = Color.White;
-				if (form2.form1.monitor_on && form2.monitor_recive && ((form2.monitor_evflg & (0x10 << i)) != 0) && (form2.monitor_comerr == false)) {
+				if (child.form1.monitor_on && child.monitor_recive && ((child.monitor_evflg & (0x10 << i)) != 0) && (child.monitor_comerr == false)) {
 					DoLabels[i].BackColor = Color.Red;
 					DoLabels[i].ForeColor = Color.Black;
 				}
@@ -678,7 +678,7 @@ namespace WindowsFormsApplication1
 			for (int i = 0; i < DiLabels.Length; i++) {
 				DiLabels[i].BackColor = Color.Black;
 				DiLabels[i].ForeColor = Color.White;
-				if (form2.form1.monitor_on && form2.monitor_recive && ((form2.monitor_diflg & (1 << i)) != 0) && (form2.monitor_comerr == false)) {
+				if (child.form1.monitor_on && child.monitor_recive && ((child.monitor_diflg & (1 << i)) != 0) && (child.monitor_comerr == false)) {
 					DiLabels[i].BackColor = Color.Red;
 					DiLabels[i].ForeColor = Color.Black;
 				}
@@ -687,14 +687,14 @@ namespace WindowsFormsApplication1
 			ProLabels[0].ForeColor = Color.White;
 			// The RUN lamp follows progflg bit 0x01: it blinks with flash_on while runflg bit 0x02
 			// is set and is steady otherwise.
-			if (form2.form1.monitor_on && form2.monitor_recive && ((form2.monitor_progflg & 0x01) == 0x01)) {
-				if ((form2.monitor_runflg & 0x02) == 0x02) {
-					if ((flash_on != 0) && (form2.monitor_comerr == false)) {
+			if (child.form1.monitor_on && child.monitor_recive && ((child.monitor_progflg & 0x01) == 0x01)) {
+				if ((child.monitor_runflg & 0x02) == 0x02) {
+					if ((flash_on != 0) && (child.monitor_comerr == false)) {
 						ProLabels[0].BackColor = Color.Red;
 						ProLabels[0].ForeColor = Color.Black;
 					}
 				} else {
-					if (form2.monitor_comerr == false) {
+					if (child.monitor_comerr == false) {
 						ProLabels[0].BackColor = Color.Red;
 						ProLabels[0].ForeColor = Color.Black;
 					}
@@ -704,7 +704,7 @@ namespace WindowsFormsApplication1
 			for (int i = 1; i < 3; i++) {
 				ProLabels[i].BackColor = Color.Black;
 				ProLabels[i].ForeColor = Color.White;
-				if (form2.form1.monitor_on && form2.monitor_recive && ((form2.monitor_progflg & (1 << i)) != 0) && (form2.monitor_comerr == false)) {
+				if (child.form1.monitor_on && child.monitor_recive && ((child.monitor_progflg & (1 << i)) != 0) && (child.monitor_comerr == false)) {
 					ProLabels[i].BackColor = Color.Red;
 					ProLabels[i].ForeColor = Color.Black;
 				}
@@ -713,7 +713,7 @@ namespace WindowsFormsApplication1
 			for (int i = 3; i < 6; i++) {
 				ProLabels[i].BackColor = Color.Black;
 				ProLabels[i].ForeColor = Color.White;
-				if (form2.form1.monitor_on && form2.monitor_recive && ((form2.monitor_progflg & (0x100 << (i - 3))) != 0) && (form2.monitor_comerr == false)) {
+				if (child.form1.monitor_on && child.monitor_recive && ((child.monitor_progflg & (0x100 << (i - 3))) != 0) && (child.monitor_comerr == false)) {
 					ProLabels[i].BackColor = Color.Red;
 					ProLabels[i].ForeColor = Color.Black;
 				}
@@ -722,7 +722,7 @@ namespace WindowsFormsApplication1
 			ProLabels[6].ForeColor = Color.White;
 			// FIX is lit when bit 0x8000 is clear, the same condition under which Display_On shows
 			// the SV-number layout.
-			if (form2.form1.monitor_on && form2.monitor_recive && ((form2.monitor_progflg & 0x8000) != 0x8000) && (form2.monitor_comerr == false)) {
+			if (child.form1.monitor_on && child.monitor_recive && ((child.monitor_progflg & 0x8000) != 0x8000) && (child.monitor_comerr == false)) {
 				ProLabels[6].BackColor = Color.Red;
 				ProLabels[6].ForeColor = Color.Black;
 			}
@@ -730,14 +730,14 @@ namespace WindowsFormsApplication1
 			RunLabels[0].ForeColor = Color.White;
 			// The AT lamp follows runflg bit 0x01: it is steady when bit 0x200 is also set and
 			// blinks otherwise.
-			if (form2.form1.monitor_on && form2.monitor_recive && ((form2.monitor_runflg & 0x01) == 0x01)) {
-				if ((form2.monitor_runflg & 0x200) == 0x200) {
-					if (form2.monitor_comerr == false) {
+			if (child.form1.monitor_on && child.monitor_recive && ((child.monitor_runflg & 0x01) == 0x01)) {
+				if ((child.monitor_runflg & 0x200) == 0x200) {
+					if (child.monitor_comerr == false) {
 						RunLabels[0].BackColor = Color.Red;
 						RunLabels[0].ForeColor = Color.Black;
 					}
 				} else {
-					if ((flash_on != 0) && (form2.monitor_comerr == false)) {
+					if ((flash_on != 0) && (child.monitor_comerr == false)) {
 						RunLabels[0].BackColor = Color.Red;
 						RunLabels[0].ForeColor = Color.Black;
 					}
@@ -745,25 +745,25 @@ namespace WindowsFormsApplication1
 			}
 			RunLabels[1].BackColor = Color.Black;
 			RunLabels[1].ForeColor = Color.White;
-			if (form2.form1.monitor_on && form2.monitor_recive && ((form2.monitor_runflg & 0x08) == 0x08) && (form2.monitor_comerr == false))
+			if (child.form1.monitor_on && child.monitor_recive && ((child.monitor_runflg & 0x08) == 0x08) && (child.monitor_comerr == false))
 			{
 				RunLabels[1].BackColor = Color.Red;
 				RunLabels[1].ForeColor = Color.Black;
 			}
 			RunLabels[2].BackColor = Color.Black;
 			RunLabels[2].ForeColor = Color.White;
-			if (form2.form1.monitor_on && form2.monitor_recive && ((form2.monitor_runflg & 0x10) == 0x10) && (form2.monitor_comerr == false))
+			if (child.form1.monitor_on && child.monitor_recive && ((child.monitor_runflg & 0x10) == 0x10) && (child.monitor_comerr == false))
 			{
 				RunLabels[2].BackColor = Color.Red;
 				RunLabels[2].ForeColor = Color.Black;
 			}
 
 			// An unlit unit letter keeps its text and is hidden by being drawn black on black. C
-			// and F also need form2.ClassObj.m_rang below 25; K has no range check. Each letter
+			// and F also need child.ClassObj.m_rang below 25; K has no range check. Each letter
 			// lights only for its monitor_unit value: 0, 1 or 2.
 			labelPVC.ForeColor = Color.Black;
 			labelSVC.ForeColor = Color.Black;
-			if ((form2.ClassObj.m_rang < 25) && form2.form1.monitor_on && form2.monitor_recive && (form2.monitor_comerr == false) && (form2.monitor_unit == 0)) {
+			if ((child.ClassObj.m_rang < 25) && child.form1.monitor_on && child.monitor_recive && (child.monitor_comerr == false) && (child.monitor_unit == 0)) {
 				labelPVC.ForeColor = Color.Red;
 				labelPVC.Text = "C";
 				labelSVC.ForeColor = Color.Green;
@@ -771,7 +771,7 @@ namespace WindowsFormsApplication1
 			}
 			labelPVF.ForeColor = Color.Black;
 			labelSVF.ForeColor = Color.Black;
-			if ((form2.ClassObj.m_rang < 25) && form2.form1.monitor_on && form2.monitor_recive && (form2.monitor_comerr == false) && (form2.monitor_unit == 1)) {
+			if ((child.ClassObj.m_rang < 25) && child.form1.monitor_on && child.monitor_recive && (child.monitor_comerr == false) && (child.monitor_unit == 1)) {
 				labelPVF.ForeColor = Color.Red;
 				labelPVF.Text = "F";
 				labelSVF.ForeColor = Color.Green;
@@ -779,7 +779,7 @@ namespace WindowsFormsApplication1
 			}
 			labelPVK.ForeColor = Color.Black;
 			labelSVK.ForeColor = Color.Black;
-			if (form2.form1.monitor_on && form2.monitor_recive && (form2.monitor_comerr == false) && (form2.monitor_unit == 2)) {
+			if (child.form1.monitor_on && child.monitor_recive && (child.monitor_comerr == false) && (child.monitor_unit == 2)) {
 				labelPVK.ForeColor = Color.Red;
 				labelPVK.Text = "K";
 				labelSVK.ForeColor = Color.Green;
@@ -789,21 +789,21 @@ namespace WindowsFormsApplication1
 			// The PTN and STEP captions are shown in program mode (bit 0x8000 set) and the SV
 			// number caption otherwise, matching the fields that Display_On fills.
 			labelPTNSTA.ForeColor = Color.Black;
-			if (form2.form1.monitor_on && form2.monitor_recive && (form2.monitor_comerr == false) && ((form2.monitor_progflg & 0x8000) == 0x8000)) {
+			if (child.form1.monitor_on && child.monitor_recive && (child.monitor_comerr == false) && ((child.monitor_progflg & 0x8000) == 0x8000)) {
 				labelPTNSTA.ForeColor = Color.White;
 			}
 			labelSVNOSTA.ForeColor = Color.Black;
-			if (form2.form1.monitor_on && form2.monitor_recive && (form2.monitor_comerr == false) && ((form2.monitor_progflg & 0x8000) != 0x8000)) {
+			if (child.form1.monitor_on && child.monitor_recive && (child.monitor_comerr == false) && ((child.monitor_progflg & 0x8000) != 0x8000)) {
 				labelSVNOSTA.ForeColor = Color.White;
 			}
 			labelSTEPSTA.ForeColor = Color.Black;
-			if (form2.form1.monitor_on && form2.monitor_recive && (form2.monitor_comerr == false) && ((form2.monitor_progflg & 0x8000) == 0x8000)) {
+			if (child.form1.monitor_on && child.monitor_recive && (child.monitor_comerr == false) && ((child.monitor_progflg & 0x8000) == 0x8000)) {
 				labelSTEPSTA.ForeColor = Color.White;
 			}
 			labelPIDNOSTA.ForeColor = Color.Black;
 			// The PID number caption follows bit 0x80 of the shared monitor_etcflg. Display_On
 			// sets other bits of that word.
-			if (form2.form1.monitor_on && form2.monitor_recive && (form2.monitor_comerr == false) && ((form2.monitor_etcflg & 0x80) == 0x80)) {
+			if (child.form1.monitor_on && child.monitor_recive && (child.monitor_comerr == false) && ((child.monitor_etcflg & 0x80) == 0x80)) {
 				labelPIDNOSTA.ForeColor = Color.White;
 			}
 		}
@@ -824,7 +824,7 @@ namespace WindowsFormsApplication1
 			}
 			flash_on ^= 1;
 			// Buttons are only enabled here; disabling happens only in view_init.
-			if (form2.monitor_recive) {
+			if (child.monitor_recive) {
 				buttonRUN.Enabled = true;
 				buttonHLD.Enabled = true;
 				buttonADV.Enabled = true;
@@ -853,7 +853,7 @@ namespace WindowsFormsApplication1
 		}
 
 		/// <summary>
-		/// Reads the one status word at 0x0120 and updates both the captions and the form2.button_*
+		/// Reads the one status word at 0x0120 and updates both the captions and the child.button_*
 		/// flags that StatusButton later redraws from. A nonzero Port_Set(0) skips all traffic.
 		/// Otherwise Port_Set(1) follows the exchange. When m_com_usb is nonzero the station
 		/// address is forced to 1.
@@ -862,18 +862,18 @@ namespace WindowsFormsApplication1
 		{
 			uint ret;
 			short[] read_data = new short[1];
-			short adr =	form2.ClassObj.m_adress;
+			short adr =	child.ClassObj.m_adress;
 
-			if (form2.form1.Port_Set(0) != 0) {
+			if (child.form1.Port_Set(0) != 0) {
 			} else {
-				if (form2.form1.m_com_usb != 0) {
+				if (child.form1.m_com_usb != 0) {
 					adr = 1;
 				}
 				unsafe{
 					// Pins read_data so the pointer handed to com_read stays valid for the length
 					// of the call.
 					fixed (short* pDst = &read_data[0]) {
-						ret = form2.form1.com_read(form2.form1.m_com_str, adr, 0x0120, form2.form1.m_com_bcc, pDst, 0);
+						ret = child.form1.com_read(child.form1.m_com_str, adr, 0x0120, child.form1.m_com_bcc, pDst, 0);
 					}
 				}
 				// All ones in the upper 16 bits of the result marks a failed read; the captions
@@ -881,44 +881,44 @@ namespace WindowsFormsApplication1
 				if ((ret & 0xFFFF0000) != 0xFFFF0000) {
 					if ((read_data[0] & 0x0001) != 0) {
 						buttonRUN.Text = "RESET";
-						form2.button_run = true;
+						child.button_run = true;
 					} else {
 						buttonRUN.Text = "RUN";
-						form2.button_run = false;
+						child.button_run = false;
 					}
 					if ((read_data[0] & 0x0002) != 0) {
 						buttonHLD.Text = "HLD[OFF]";
-						form2.button_hld = true;
+						child.button_hld = true;
 					} else {
 						buttonHLD.Text = "HLD[ ON]";
-						form2.button_hld = false;
+						child.button_hld = false;
 					}
 					if ((read_data[0] & 0x0008) != 0) {
 						buttonADV.Text = "ADV[OFF]";
-						form2.button_adv = true;
+						child.button_adv = true;
 					} else {
 						buttonADV.Text = "ADV[ ON]";
-						form2.button_adv = false;
+						child.button_adv = false;
 					}
 				}
-				form2.form1.Port_Set(1);
+				child.form1.Port_Set(1);
 			}
 		}
 
 		//ステータスボタンの表示
 		public void StatusButton()
 		{
-			if (form2.button_run) {
+			if (child.button_run) {
 				buttonRUN.Text = "RESET";
 			} else {
 				buttonRUN.Text = "RUN";
 			}
-			if (form2.button_hld) {
+			if (child.button_hld) {
 				buttonHLD.Text = "HLD[OFF]";
 			} else {
 				buttonHLD.Text = "HLD[ ON]";
 			}
-			if (form2.button_adv) {
+			if (child.button_adv) {
 				buttonADV.Text = "ADV[OFF]";
 			} else {
 				buttonADV.Text = "ADV[ ON]";
@@ -928,21 +928,21 @@ namespace WindowsFormsApplication1
 		private void buttonRUN_Click(object sender, EventArgs e)
 		{
 			// Clicks are ignored while monitoring is off, even if the buttons are enabled.
-			if (form2.form1.monitor_on) {
+			if (child.form1.monitor_on) {
 				ComSendRun();
 			}
 		}
 
 		private void buttonHLD_Click(object sender, EventArgs e)
 		{
-			if (form2.form1.monitor_on) {
+			if (child.form1.monitor_on) {
 				ComSendHld();
 			}
 		}
 
 		private void buttonADV_Click(object sender, EventArgs e) 
 		{
-			if (form2.form1.monitor_on) {
+			if (child.form1.monitor_on) {
 				ComSendAdv();
 			}
 		}
@@ -952,11 +952,11 @@ namespace WindowsFormsApplication1
 		{
 			uint ret;
 			short[] read_data = new short[1];
-			short adr =	form2.ClassObj.m_adress;
+			short adr =	child.ClassObj.m_adress;
 
-			if (form2.form1.Port_Set(0) != 0) {
+			if (child.form1.Port_Set(0) != 0) {
 			} else {
-				if (form2.form1.m_com_usb != 0) {
+				if (child.form1.m_com_usb != 0) {
 					adr = 1;
 				}
 				short vol;
@@ -966,14 +966,14 @@ namespace WindowsFormsApplication1
 					vol = 0;
 				}
 				//RUN / RESET
-				ret = form2.form1.com_write(form2.form1.m_com_str , adr ,0x0190 ,form2.form1.m_com_bcc ,vol);
+				ret = child.form1.com_write(child.form1.m_com_str , adr ,0x0190 ,child.form1.m_com_bcc ,vol);
 				if ((ret & 0xFFFF0000) != 0xFFFF0000) {
 					// Sleeps on the UI thread, so the form and its timer are frozen for this
 					// second before the read-back.
 					System.Threading.Thread.Sleep(1000);
 					unsafe{
 						fixed (short* pDst = &read_data[0]) {
-							ret = form2.form1.com_read(form2.form1.m_com_str, adr, 0x0120, form2.form1.m_com_bcc, pDst, 0);
+							ret = child.form1.com_read(child.form1.m_com_str, adr, 0x0120, child.form1.m_com_bcc, pDst, 0);
 						}
 					}
 					if ((ret & 0xFFFF0000) != 0xFFFF0000) {
@@ -984,7 +984,7 @@ namespace WindowsFormsApplication1
 						}
 					}
 				}
-				form2.form1.Port_Set(1);
+				child.form1.Port_Set(1);
 			}
 		}
 
@@ -993,11 +993,11 @@ namespace WindowsFormsApplication1
 		{
 			uint ret;
 			short[] read_data = new short[1];
-			short adr =	form2.ClassObj.m_adress;
+			short adr =	child.ClassObj.m_adress;
 
-			if (form2.form1.Port_Set(0) != 0) {
+			if (child.form1.Port_Set(0) != 0) {
 			} else {
-				if (form2.form1.m_com_usb != 0) {
+				if (child.form1.m_com_usb != 0) {
 					adr = 1;
 				}
 				short vol;
@@ -1007,12 +1007,12 @@ namespace WindowsFormsApplication1
 					vol = 0;
 				}
 				//HLD OFF / HLD ON
-				ret = form2.form1.com_write(form2.form1.m_com_str , adr ,0x0191 ,form2.form1.m_com_bcc ,vol);
+				ret = child.form1.com_write(child.form1.m_com_str , adr ,0x0191 ,child.form1.m_com_bcc ,vol);
 				if ((ret & 0xFFFF0000) != 0xFFFF0000) {
 					System.Threading.Thread.Sleep(1000);
 					unsafe{
 						fixed (short* pDst = &read_data[0]) {
-							ret = form2.form1.com_read(form2.form1.m_com_str, adr, 0x0120, form2.form1.m_com_bcc, pDst, 0);
+							ret = child.form1.com_read(child.form1.m_com_str, adr, 0x0120, child.form1.m_com_bcc, pDst, 0);
 						}
 					}
 					if ((ret & 0xFFFF0000) != 0xFFFF0000) {
@@ -1023,7 +1023,7 @@ namespace WindowsFormsApplication1
 						}
 					}
 				}
-				form2.form1.Port_Set(1);
+				child.form1.Port_Set(1);
 			}
 		}
 
@@ -1032,11 +1032,11 @@ namespace WindowsFormsApplication1
 		{
 			uint ret;
 			short[] read_data = new short[1];
-			short adr =	form2.ClassObj.m_adress;
+			short adr =	child.ClassObj.m_adress;
 
-			if (form2.form1.Port_Set(0) != 0) {
+			if (child.form1.Port_Set(0) != 0) {
 			} else {
-				if (form2.form1.m_com_usb != 0) {
+				if (child.form1.m_com_usb != 0) {
 					adr = 1;
 				}
 				short vol;
@@ -1046,12 +1046,12 @@ namespace WindowsFormsApplication1
 					vol = 0;
 				}
 				//ADV OFF / ADV ON
-				ret = form2.form1.com_write(form2.form1.m_com_str , adr ,0x0192 ,form2.form1.m_com_bcc ,vol);
+				ret = child.form1.com_write(child.form1.m_com_str , adr ,0x0192 ,child.form1.m_com_bcc ,vol);
 				if ((ret & 0xFFFF0000) != 0xFFFF0000) {
 					System.Threading.Thread.Sleep(1000);
 					unsafe{
 						fixed (short* pDst = &read_data[0]) {
-							ret = form2.form1.com_read(form2.form1.m_com_str, adr, 0x0120, form2.form1.m_com_bcc, pDst, 0);
+							ret = child.form1.com_read(child.form1.m_com_str, adr, 0x0120, child.form1.m_com_bcc, pDst, 0);
 						}
 					}
 					if ((ret & 0xFFFF0000) != 0xFFFF0000) {
@@ -1062,7 +1062,7 @@ namespace WindowsFormsApplication1
 						}
 					}
 				}
-				form2.form1.Port_Set(1);
+				child.form1.Port_Set(1);
 			}
 		}
 
@@ -1073,7 +1073,7 @@ namespace WindowsFormsApplication1
 		/// </summary>
 		public void view_size()
 		{
-			System.Drawing.Size a = form2.splitContainer1.Panel2.ClientSize;
+			System.Drawing.Size a = child.splitContainer1.Panel2.ClientSize;
 			if (a.Width >= size_width) {
 				this.Width = a.Width;
 			} else {

@@ -1,5 +1,5 @@
 /*
- * Shows and edits the controller's optional-hardware settings held in form2.ClassObj, and mirrors
+ * Shows and edits the controller's optional-hardware settings held in child.ClassObj, and mirrors
  * each choice into a nine-row read-only summary grid. Op_Load builds the grid rows first and then
  * calls view_init, which fills every combo box from the stored values and writes each summary row
  * through ListSetItem, so the rows must exist before that call. Each SelectionChangeCommitted
@@ -22,7 +22,7 @@ namespace WindowsFormsApplication1
         /// Owner form. Its ClassObj holds the device settings that every handler reads and writes,
         /// and it also supplies splitContainer1, input_vol_check and rang_change.
         /// </summary>
-        Child form2;            //子フォームクラス
+        Child child;            //子フォームクラス
         /// <summary>
         /// Width captured right after InitializeComponent; view_size uses it as the minimum width
         /// so the form never shrinks below its designed size.
@@ -36,11 +36,11 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        /// <param name="form2obj">子フォーム</param>
-        public OpView(Child form2obj)
+        /// <param name="childobj">子フォーム</param>
+        public OpView(Child childobj)
         {
-            //Form2メンバ設定
-            this.form2 = form2obj;
+            //Childメンバ設定
+            this.child = childobj;
 
             // この呼び出しはデザイナーで必要です。
             InitializeComponent();
@@ -151,7 +151,7 @@ namespace WindowsFormsApplication1
             this.comboSR.Items.Add("FP34");
             // The two SRP entries exist only while m_ver2_flg is set; only then can indexes 2 and
             // 3 be selected.
-            if (form2.ClassObj.m_ver2_flg == true)
+            if (child.ClassObj.m_ver2_flg == true)
             {
                 this.comboSR.Items.Add("SRP33");
                 this.comboSR.Items.Add("SRP34");
@@ -159,7 +159,7 @@ namespace WindowsFormsApplication1
             // Setting SelectedIndex in code does not raise SelectionChangeCommitted, so loading
             // values never writes back into ClassObj. m_fp_type must be below the item count: 0 or
             // 1, or up to 3 when m_ver2_flg is true.
-            this.comboSR.SelectedIndex = form2.ClassObj.m_fp_type;
+            this.comboSR.SelectedIndex = child.ClassObj.m_fp_type;
 
 
             this.comboOUT1.Items.Clear();
@@ -169,23 +169,23 @@ namespace WindowsFormsApplication1
             this.comboOUT1.Items.Add("V");
             this.comboOUT1.Items.Add("G");
 
-            if (form2.ClassObj.m_out1_kind == 0)
+            if (child.ClassObj.m_out1_kind == 0)
             {
                 this.comboOUT1.SelectedIndex = 0;
             }
-            else if (form2.ClassObj.m_out1_kind == 1)
+            else if (child.ClassObj.m_out1_kind == 1)
             {
                 this.comboOUT1.SelectedIndex = 2;
             }
-            else if (form2.ClassObj.m_out1_kind == 2)
+            else if (child.ClassObj.m_out1_kind == 2)
             {
                 this.comboOUT1.SelectedIndex = 1;
             }
-            else if (form2.ClassObj.m_out1_kind == 3)
+            else if (child.ClassObj.m_out1_kind == 3)
             {
                 this.comboOUT1.SelectedIndex = 3;
             }
-            else if (form2.ClassObj.m_out1_kind == 4)
+            else if (child.ClassObj.m_out1_kind == 4)
             {
                 this.comboOUT1.SelectedIndex = 4;
             }
@@ -204,30 +204,30 @@ namespace WindowsFormsApplication1
             this.comboOUT2.Items.Add("E");
 
 
-            if (form2.ClassObj.m_op_a[0] == 1)
+            if (child.ClassObj.m_op_a[0] == 1)
             {
-                if (form2.ClassObj.m_out2_kind == 0)
+                if (child.ClassObj.m_out2_kind == 0)
                 {
                     //スイッチ
                     this.comboOUT2.SelectedIndex = 1;
                 }
-                else if (form2.ClassObj.m_out2_kind == 1)
+                else if (child.ClassObj.m_out2_kind == 1)
                 {
                     //P
                     this.comboOUT2.SelectedIndex = 3;
                 }
-                else if (form2.ClassObj.m_out2_kind == 2)
+                else if (child.ClassObj.m_out2_kind == 2)
                 {
                     //Ｉ
                     this.comboOUT2.SelectedIndex = 2;
                 }
-                else if (form2.ClassObj.m_out2_kind == 3)
+                else if (child.ClassObj.m_out2_kind == 3)
                 {
                     //V
                     this.comboOUT2.SelectedIndex = 4;
                 }
             }
-            else if (form2.ClassObj.m_op_a[1] == 1)
+            else if (child.ClassObj.m_op_a[1] == 1)
             {
                 //イベント入力
                 this.comboOUT2.SelectedIndex = 5;
@@ -245,7 +245,7 @@ namespace WindowsFormsApplication1
             this.comboDI.Items.Add("0");
             this.comboDI.Items.Add("1");
             // m_op_di is used directly as the index, so it must be 0 or 1.
-            this.comboDI.SelectedIndex = form2.ClassObj.m_op_di;
+            this.comboDI.SelectedIndex = child.ClassObj.m_op_di;
 
 
             this.comboANA.Items.Clear();
@@ -256,13 +256,13 @@ namespace WindowsFormsApplication1
 
             // The analog index comes from two fields: m_op_analog 0 gives index 0. Otherwise
             // m_ana_kind 0 and 1 give indexes 1 and 2, and any other kind falls to index 3.
-            if (form2.ClassObj.m_op_analog == 1)
+            if (child.ClassObj.m_op_analog == 1)
             {
-                if (form2.ClassObj.m_ana_kind == 0)
+                if (child.ClassObj.m_ana_kind == 0)
                 {
                     this.comboANA.SelectedIndex = 1;
                 }
-                else if (form2.ClassObj.m_ana_kind == 1)
+                else if (child.ClassObj.m_ana_kind == 1)
                 {
                     this.comboANA.SelectedIndex = 2;
                 }
@@ -281,7 +281,7 @@ namespace WindowsFormsApplication1
             this.comboDO1.Items.Add("1");
             
             // As with DI, the stored value is the index itself and must be 0 or 1.
-            this.comboDO1.SelectedIndex = form2.ClassObj.m_op_do1_3;
+            this.comboDO1.SelectedIndex = child.ClassObj.m_op_do1_3;
 
             this.comboCOM.Items.Clear();
             this.comboCOM.Items.Add("0");
@@ -290,9 +290,9 @@ namespace WindowsFormsApplication1
 
             // With m_op_com set, m_com_kind 1 selects index 2 and any other kind selects index 1;
             // m_op_com 0 selects index 0.
-            if (form2.ClassObj.m_op_com == 1)
+            if (child.ClassObj.m_op_com == 1)
             {
-                if (form2.ClassObj.m_com_kind == 1)
+                if (child.ClassObj.m_com_kind == 1)
                 {
                     this.comboCOM.SelectedIndex = 2;
                 }
@@ -310,7 +310,7 @@ namespace WindowsFormsApplication1
             this.comboSP.Items.Add("0");
             this.comboSP.Items.Add("9");
             // The stored value is the index and must be 0 or 1.
-            this.comboSP.SelectedIndex = form2.ClassObj.m_noteworthy;
+            this.comboSP.SelectedIndex = child.ClassObj.m_noteworthy;
             
 
             // Fills all nine summary rows from the selections just made. Row 6 is written again,
@@ -321,10 +321,10 @@ namespace WindowsFormsApplication1
             }
 
             //アドレス
-            this.textADDRESS.Text = form2.ClassObj.m_adress.ToString();
+            this.textADDRESS.Text = child.ClassObj.m_adress.ToString();
 
             //バージョンチェック
-            if (form2.ClassObj.m_ver2_flg == true)
+            if (child.ClassObj.m_ver2_flg == true)
             {// 詳細 : SRP33/SRP34を使用する
                 // Setting Checked raises CheckedChanged only when the value differs from the box's
                 // current state. The handler then finds m_ver2_flg already equal to it, so it does
@@ -338,7 +338,7 @@ namespace WindowsFormsApplication1
             }
 
             //チェックボックスの制御有無
-            if (form2.ClassObj.m_fp_type >= 2)
+            if (child.ClassObj.m_fp_type >= 2)
             {
                 // Hidden while an SRP series (index 2 or 3) is stored, so the SRP entries cannot
                 // be removed while one of them is selected. ListSetItem(0) keeps the same rule
@@ -360,14 +360,14 @@ namespace WindowsFormsApplication1
             // Only kinds 0 and 1 reset m_pc[0], to 30 and 3 respectively; the other kinds keep the
             // current value. Callers store the new m_out1_kind first, because this method reads
             // it.
-            if (form2.ClassObj.m_out1_kind == 0)
+            if (child.ClassObj.m_out1_kind == 0)
             {
                 //スイッチを選んだら上限３０００とする。
-                form2.ClassObj.m_pc[0] = 30;
+                child.ClassObj.m_pc[0] = 30;
             }
-            if (form2.ClassObj.m_out1_kind == 1)
+            if (child.ClassObj.m_out1_kind == 1)
             {
-                form2.ClassObj.m_pc[0] = 3;
+                child.ClassObj.m_pc[0] = 3;
             }
         }
 
@@ -378,21 +378,21 @@ namespace WindowsFormsApplication1
         {
             // Same rule for OUT2 on m_pc[1]: kind 0 gives 30, kind 1 gives 3, and the others keep
             // the current value.
-            if (form2.ClassObj.m_out2_kind == 0)
+            if (child.ClassObj.m_out2_kind == 0)
             {
                 //スイッチを選んだら上限３０００とする。
-                form2.ClassObj.m_pc[1] = 30;
+                child.ClassObj.m_pc[1] = 30;
             }
-            if (form2.ClassObj.m_out2_kind == 1)
+            if (child.ClassObj.m_out2_kind == 1)
             {
-                form2.ClassObj.m_pc[1] = 3;
+                child.ClassObj.m_pc[1] = 3;
             }
 
             // All nine m_omr entries are reset to -500 on every OUT2 control-kind commit, whatever
             // the kind.
             for (int i = 0; i < 9; i++)
             {
-                form2.ClassObj.m_omr[i] = -500;
+                child.ClassObj.m_omr[i] = -500;
             }
         }
 
@@ -410,28 +410,28 @@ namespace WindowsFormsApplication1
             if (out_inx == 0)
             {//OUT１のイベント時処理
 
-                if ((form2.ClassObj.m_out1_kind != 0) && (form2.ClassObj.m_out1_kind != 1))
+                if ((child.ClassObj.m_out1_kind != 0) && (child.ClassObj.m_out1_kind != 1))
                 { //スイッチ又はＩ・Ｖ・Ｐでない場合
-                    if (form2.ClassObj.m_op_a[0] == 1)
+                    if (child.ClassObj.m_op_a[0] == 1)
                     {//OUT2制御でYaのとき
-                        if ((form2.ClassObj.m_out2_kind != 0) && (form2.ClassObj.m_out2_kind != 1))
+                        if ((child.ClassObj.m_out2_kind != 0) && (child.ClassObj.m_out2_kind != 1))
                         { //スイッチ又はＩ・Ｖ・Ｐでない場合
-                            form2.ClassObj.m_op_hb = 0;
+                            child.ClassObj.m_op_hb = 0;
                             flg = 5;
                         }
                         else
                         {
                             //スイッチ又はＩ・Ｖ・Ｐ
-                            form2.ClassObj.m_hcmd[0] = 1;
+                            child.ClassObj.m_hcmd[0] = 1;
                             // On an OUT1 change where OUT1 cannot keep the entry but the OUT2
                             // control kind is 0 or 1, both m_hcmd entries are set to 1.
-                            form2.ClassObj.m_hcmd[1] = 1;
+                            child.ClassObj.m_hcmd[1] = 1;
                         }
 
                     }
                     else
                     {
-                        form2.ClassObj.m_op_hb = 0;
+                        child.ClassObj.m_op_hb = 0;
                         flg = 5;
                     }
 
@@ -439,37 +439,37 @@ namespace WindowsFormsApplication1
             }
             else
             {//OUT２のイベント時処理
-                if (form2.ClassObj.m_op_a[0] == 1)
+                if (child.ClassObj.m_op_a[0] == 1)
                 {
-                    if ((form2.ClassObj.m_out2_kind != 0) && (form2.ClassObj.m_out2_kind != 1))
+                    if ((child.ClassObj.m_out2_kind != 0) && (child.ClassObj.m_out2_kind != 1))
                     {//スイッチ又はＩ・Ｖ・Ｐでない場合
-                        if ((form2.ClassObj.m_out1_kind != 0) && (form2.ClassObj.m_out1_kind != 1))
+                        if ((child.ClassObj.m_out1_kind != 0) && (child.ClassObj.m_out1_kind != 1))
                         { //スイッチ又はＩ・Ｖ・Ｐでない場合
-                            form2.ClassObj.m_op_hb=0;
+                            child.ClassObj.m_op_hb=0;
                             flg = 5;
                         }
                         else
                         {//スイッチ又はＩ・Ｖ・Ｐ
                             // On an OUT2 change where OUT2 is not kind 0 or 1 but OUT1 is, both
                             // m_hcmd entries are set to 0.
-                            form2.ClassObj.m_hcmd[0] = 0;  
-                            form2.ClassObj.m_hcmd[1] = 0;
+                            child.ClassObj.m_hcmd[0] = 0;  
+                            child.ClassObj.m_hcmd[1] = 0;
                         }
                     }
                 }
                 else
                 {
-                    if ((form2.ClassObj.m_out1_kind != 0) && (form2.ClassObj.m_out1_kind != 1))
+                    if ((child.ClassObj.m_out1_kind != 0) && (child.ClassObj.m_out1_kind != 1))
                     { //スイッチ又はＩ・Ｖ・Ｐでない場合
-                        form2.ClassObj.m_op_hb = 0;
+                        child.ClassObj.m_op_hb = 0;
                         flg = 5;
                     }
                     else
                     {//各スイッチ又はＩまたはＰ・Ｖ
                         // Same on an OUT2 change when OUT2 is not a control output and OUT1 is
                         // kind 0 or 1: both m_hcmd entries become 0.
-                        form2.ClassObj.m_hcmd[0] = 0;
-                        form2.ClassObj.m_hcmd[1] = 0;
+                        child.ClassObj.m_hcmd[0] = 0;
+                        child.ClassObj.m_hcmd[1] = 0;
                     }
                 }
 
@@ -518,19 +518,19 @@ namespace WindowsFormsApplication1
             // The flags are checked in the order m_op_e[0], [1], [2], and the first one set
             // decides the selection. The values are given as strings, so they must match the ID
             // values in the bound list.
-            if (form2.ClassObj.m_op_e[0] == 1)//外部設定モード
+            if (child.ClassObj.m_op_e[0] == 1)//外部設定モード
             {
                 this.comboDO2.SelectedValue = 1.ToString();
 
             }
-            else if (form2.ClassObj.m_op_e[1] == 1)//リモート
+            else if (child.ClassObj.m_op_e[1] == 1)//リモート
             {
                 // m_rem_kind 0 and 1 pick values 3 and 4; any other value picks 5.
-                if (form2.ClassObj.m_rem_kind == 0)
+                if (child.ClassObj.m_rem_kind == 0)
                 {
                     this.comboDO2.SelectedValue = 3.ToString();
                 }
-                else if (form2.ClassObj.m_rem_kind == 1)
+                else if (child.ClassObj.m_rem_kind == 1)
                 {
                     this.comboDO2.SelectedValue = 4.ToString();
                 }
@@ -539,7 +539,7 @@ namespace WindowsFormsApplication1
                     this.comboDO2.SelectedValue = 5.ToString();
                 }
             }
-            else if (form2.ClassObj.m_op_e[2] == 1)//Hb
+            else if (child.ClassObj.m_op_e[2] == 1)//Hb
             {
                 // The Hb value 2 is kept only while the list still offers it, that is, with six
                 // entries.
@@ -554,12 +554,12 @@ namespace WindowsFormsApplication1
                     this.comboDO2.SelectedValue = 0.ToString();
                     // 0xF87F clears bits 0x0080, 0x0100, 0x0200 and 0x0400 and keeps the rest.
                     // Example: 0x0221 & 0xF87F = 0x0021.
-                    int wk1 = form2.ClassObj.m_option & 0xF87F;
-                    form2.ClassObj.m_option = (short)wk1;
-                    form2.ClassObj.m_op_e[0] = 0;
-                    form2.ClassObj.m_op_e[1] = 0;
-                    form2.ClassObj.m_op_e[2] = 0;
-                    form2.ClassObj.m_op_e[3] = 0;
+                    int wk1 = child.ClassObj.m_option & 0xF87F;
+                    child.ClassObj.m_option = (short)wk1;
+                    child.ClassObj.m_op_e[0] = 0;
+                    child.ClassObj.m_op_e[1] = 0;
+                    child.ClassObj.m_op_e[2] = 0;
+                    child.ClassObj.m_op_e[3] = 0;
                 }
             }
             else
@@ -567,12 +567,12 @@ namespace WindowsFormsApplication1
                 // No extra-output flag is set. The same reset is applied so that the m_option bits
                 // and m_op_e agree with selection 0.
                 this.comboDO2.SelectedValue = 0.ToString();
-                int wk1 = form2.ClassObj.m_option & 0xF87F;
-                form2.ClassObj.m_option = (short)wk1;
-                form2.ClassObj.m_op_e[0] = 0;
-                form2.ClassObj.m_op_e[1] = 0;
-                form2.ClassObj.m_op_e[2] = 0;
-                form2.ClassObj.m_op_e[3] = 0;
+                int wk1 = child.ClassObj.m_option & 0xF87F;
+                child.ClassObj.m_option = (short)wk1;
+                child.ClassObj.m_op_e[0] = 0;
+                child.ClassObj.m_op_e[1] = 0;
+                child.ClassObj.m_op_e[2] = 0;
+                child.ClassObj.m_op_e[3] = 0;
             }
 
             // Redraws row 6, since the list and its selection may have changed.
@@ -673,7 +673,7 @@ namespace WindowsFormsApplication1
 
                 // The highlight lasts until comboOUT2_SelectionChangeCommitted clears bit 0x0001,
                 // that is, until the user commits an OUT2 choice.
-                if ((form2.ClassObj.m_op_warn & 0x0001) == 0x0001)
+                if ((child.ClassObj.m_op_warn & 0x0001) == 0x0001)
                 {
                     this.dataGridView1.Rows[2].Cells[0].Style.BackColor = Color.Yellow;
                 }
@@ -713,7 +713,7 @@ namespace WindowsFormsApplication1
                 }
 
                 // Bit 0x0002 marks the analog row; comboANA_SelectionChangeCommitted clears it.
-                if ((form2.ClassObj.m_op_warn & 0x0002) == 0x0002)
+                if ((child.ClassObj.m_op_warn & 0x0002) == 0x0002)
                 {
                     this.dataGridView1.Rows[4].Cells[0].Style.BackColor = Color.Yellow;
                 }
@@ -765,7 +765,7 @@ namespace WindowsFormsApplication1
                 }
 
                 // Bit 0x0004 marks this row; comboDO2_SelectionChangeCommitted clears it.
-                if ((form2.ClassObj.m_op_warn & 0x0004) == 0x0004)
+                if ((child.ClassObj.m_op_warn & 0x0004) == 0x0004)
                 {
                     this.dataGridView1.Rows[6].Cells[0].Style.BackColor = Color.Yellow;
                 }
@@ -790,7 +790,7 @@ namespace WindowsFormsApplication1
                 }
 
                 // Bit 0x0008 marks the COM row; comboCOM_SelectionChangeCommitted clears it.
-                if ((form2.ClassObj.m_op_warn & 0x0008) == 0x0008)
+                if ((child.ClassObj.m_op_warn & 0x0008) == 0x0008)
                 {
                     this.dataGridView1.Rows[7].Cells[0].Style.BackColor = Color.Yellow;
                 }
@@ -824,9 +824,9 @@ namespace WindowsFormsApplication1
         {
             // Writes only when the committed index differs from m_fp_type. ListSetItem(0) then
             // also shows or hides checkVER2 for the new series.
-            if (form2.ClassObj.m_fp_type != this.comboSR.SelectedIndex)
+            if (child.ClassObj.m_fp_type != this.comboSR.SelectedIndex)
             {
-                form2.ClassObj.m_fp_type = (short)this.comboSR.SelectedIndex;
+                child.ClassObj.m_fp_type = (short)this.comboSR.SelectedIndex;
                 ListSetItem(0);
             }
         }
@@ -843,27 +843,27 @@ namespace WindowsFormsApplication1
             // it.
             if (this.comboOUT1.SelectedIndex == 0)
             {
-                form2.ClassObj.m_out1_kind = 0;
+                child.ClassObj.m_out1_kind = 0;
                 out1_change();
             }
             else if (this.comboOUT1.SelectedIndex == 1)
             {
-                form2.ClassObj.m_out1_kind = 2;
+                child.ClassObj.m_out1_kind = 2;
                 out1_change();
             }
             else if (this.comboOUT1.SelectedIndex == 2)
             {
-                form2.ClassObj.m_out1_kind = 1;
+                child.ClassObj.m_out1_kind = 1;
                 out1_change();
             }
             else if (this.comboOUT1.SelectedIndex == 3)
             {
-                form2.ClassObj.m_out1_kind = 3;
+                child.ClassObj.m_out1_kind = 3;
                 out1_change();
             }
             else if (this.comboOUT1.SelectedIndex == 4)
             {
-                form2.ClassObj.m_out1_kind = 4;
+                child.ClassObj.m_out1_kind = 4;
                 out1_change();
             }
             // Runs after the kind is stored, because hb_dsp_chk reads m_out1_kind to decide
@@ -882,67 +882,67 @@ namespace WindowsFormsApplication1
             // Clears the four low bits of m_option, among them 0x0001 (set below for indexes 1 to
             // 4) and 0x0002 (set for index 5), before the branch sets the one that applies.
             // Example: 0x0062 with index 1 becomes 0x0060, then 0x0061.
-            int wk1 = form2.ClassObj.m_option & 0xFFF0;
-            form2.ClassObj.m_option = (short)wk1;
+            int wk1 = child.ClassObj.m_option & 0xFFF0;
+            child.ClassObj.m_option = (short)wk1;
 
             // Index 0 clears all four m_op_a flags and leaves m_out2_kind as it is; this file
             // reads m_out2_kind only while m_op_a[0] is 1.
             if (this.comboOUT2.SelectedIndex == 0)
             {
-                form2.ClassObj.m_op_a[0] = 0;
-                form2.ClassObj.m_op_a[1] = 0;
-                form2.ClassObj.m_op_a[2] = 0;
-                form2.ClassObj.m_op_a[3] = 0;
+                child.ClassObj.m_op_a[0] = 0;
+                child.ClassObj.m_op_a[1] = 0;
+                child.ClassObj.m_op_a[2] = 0;
+                child.ClassObj.m_op_a[3] = 0;
             }
             else if (this.comboOUT2.SelectedIndex == 1)
             {
-                form2.ClassObj.m_out2_kind = 0;
-                form2.ClassObj.m_op_a[0] = 1;
-                form2.ClassObj.m_op_a[1] = 0;
-                form2.ClassObj.m_op_a[2] = 0;
-                form2.ClassObj.m_op_a[3] = 0;
-                form2.ClassObj.m_option |= 0x0001;
+                child.ClassObj.m_out2_kind = 0;
+                child.ClassObj.m_op_a[0] = 1;
+                child.ClassObj.m_op_a[1] = 0;
+                child.ClassObj.m_op_a[2] = 0;
+                child.ClassObj.m_op_a[3] = 0;
+                child.ClassObj.m_option |= 0x0001;
                 out2evdi_change();
             }
             else if (this.comboOUT2.SelectedIndex == 2)
             {
-                form2.ClassObj.m_out2_kind = 2;
-                form2.ClassObj.m_op_a[0] = 1;
-                form2.ClassObj.m_op_a[1] = 0;
-                form2.ClassObj.m_op_a[2] = 0;
-                form2.ClassObj.m_op_a[3] = 0;
-                form2.ClassObj.m_option |= 0x0001;
+                child.ClassObj.m_out2_kind = 2;
+                child.ClassObj.m_op_a[0] = 1;
+                child.ClassObj.m_op_a[1] = 0;
+                child.ClassObj.m_op_a[2] = 0;
+                child.ClassObj.m_op_a[3] = 0;
+                child.ClassObj.m_option |= 0x0001;
                 out2evdi_change();
             }
             else if (this.comboOUT2.SelectedIndex == 3)
             {
-                form2.ClassObj.m_out2_kind = 1;
-                form2.ClassObj.m_op_a[0] = 1;
-                form2.ClassObj.m_op_a[1] = 0;
-                form2.ClassObj.m_op_a[2] = 0;
-                form2.ClassObj.m_op_a[3] = 0;
-                form2.ClassObj.m_option |= 0x0001;
+                child.ClassObj.m_out2_kind = 1;
+                child.ClassObj.m_op_a[0] = 1;
+                child.ClassObj.m_op_a[1] = 0;
+                child.ClassObj.m_op_a[2] = 0;
+                child.ClassObj.m_op_a[3] = 0;
+                child.ClassObj.m_option |= 0x0001;
                 out2evdi_change();
             }
             else if (this.comboOUT2.SelectedIndex == 4)
             {
-                form2.ClassObj.m_out2_kind = 3;
-                form2.ClassObj.m_op_a[0] = 1;
-                form2.ClassObj.m_op_a[1] = 0;
-                form2.ClassObj.m_op_a[2] = 0;
-                form2.ClassObj.m_op_a[3] = 0;
-                form2.ClassObj.m_option |= 0x0001;
+                child.ClassObj.m_out2_kind = 3;
+                child.ClassObj.m_op_a[0] = 1;
+                child.ClassObj.m_op_a[1] = 0;
+                child.ClassObj.m_op_a[2] = 0;
+                child.ClassObj.m_op_a[3] = 0;
+                child.ClassObj.m_option |= 0x0001;
                 out2evdi_change();
             }
             else if (this.comboOUT2.SelectedIndex == 5)
             {
                 // Event input sets m_op_a[1] and bit 0x0002. It leaves m_out2_kind alone and skips
                 // out2evdi_change, so m_pc[1] and m_omr keep their values.
-                form2.ClassObj.m_op_a[0] = 0;
-                form2.ClassObj.m_op_a[1] = 1;
-                form2.ClassObj.m_op_a[2] = 0;
-                form2.ClassObj.m_op_a[3] = 0;
-                form2.ClassObj.m_option |= 0x0002;
+                child.ClassObj.m_op_a[0] = 0;
+                child.ClassObj.m_op_a[1] = 1;
+                child.ClassObj.m_op_a[2] = 0;
+                child.ClassObj.m_op_a[3] = 0;
+                child.ClassObj.m_option |= 0x0002;
             }
 
             // Called after m_op_a and m_out2_kind are updated, since it reads both and may rebuild
@@ -951,7 +951,7 @@ namespace WindowsFormsApplication1
 
             // Committing a choice clears the OUT2 warning, and the bit is cleared before the row
             // is redrawn so the row turns white.
-            form2.ClassObj.m_op_warn &= (~0x0001);
+            child.ClassObj.m_op_warn &= (~0x0001);
             ListSetItem(2);
         }
 
@@ -964,17 +964,17 @@ namespace WindowsFormsApplication1
         {
             // Writes only when the value changed. Bit 0x0040 of m_option follows whether m_op_di
             // is non-zero.
-            if (form2.ClassObj.m_op_di != this.comboDI.SelectedIndex)
+            if (child.ClassObj.m_op_di != this.comboDI.SelectedIndex)
             {
-                form2.ClassObj.m_op_di = (short)this.comboDI.SelectedIndex;
+                child.ClassObj.m_op_di = (short)this.comboDI.SelectedIndex;
 
-                if (form2.ClassObj.m_op_di != 0)
+                if (child.ClassObj.m_op_di != 0)
                 {
-                    form2.ClassObj.m_option |= 0x0040;
+                    child.ClassObj.m_option |= 0x0040;
                 }
                 else
                 {
-                    form2.ClassObj.m_option &= (~0x0040);
+                    child.ClassObj.m_option &= (~0x0040);
                 }
 
                 ListSetItem(3);
@@ -993,37 +993,37 @@ namespace WindowsFormsApplication1
             // with m_ana_kind 0 to 2.
             if (this.comboANA.SelectedIndex == 0)
             {
-                form2.ClassObj.m_op_analog = 0;
+                child.ClassObj.m_op_analog = 0;
             }
             else if (this.comboANA.SelectedIndex == 1)
             {
-                form2.ClassObj.m_op_analog = 1;
-                form2.ClassObj.m_ana_kind = 0;
+                child.ClassObj.m_op_analog = 1;
+                child.ClassObj.m_ana_kind = 0;
             }
             else if (this.comboANA.SelectedIndex == 2)
             {
-                form2.ClassObj.m_op_analog = 1;
-                form2.ClassObj.m_ana_kind = 1;
+                child.ClassObj.m_op_analog = 1;
+                child.ClassObj.m_ana_kind = 1;
             }
             else if (this.comboANA.SelectedIndex == 3)
             {
-                form2.ClassObj.m_op_analog = 1;
-                form2.ClassObj.m_ana_kind = 2;
+                child.ClassObj.m_op_analog = 1;
+                child.ClassObj.m_ana_kind = 2;
             }
 
 
             // Bit 0x0020 of m_option follows whether m_op_analog is non-zero.
-            if (form2.ClassObj.m_op_analog != 0)
+            if (child.ClassObj.m_op_analog != 0)
             {
-                form2.ClassObj.m_option |= 0x0020;
+                child.ClassObj.m_option |= 0x0020;
             }
             else
             {
-                form2.ClassObj.m_option &= (~0x0020);
+                child.ClassObj.m_option &= (~0x0020);
             }
 
             // Clears the analog warning before the row is redrawn.
-            form2.ClassObj.m_op_warn &= (~0x0002);
+            child.ClassObj.m_op_warn &= (~0x0002);
             ListSetItem(4);
         }
 
@@ -1036,17 +1036,17 @@ namespace WindowsFormsApplication1
         {
             // Writes only when the value changed. Bit 0x0010 of m_option follows whether
             // m_op_do1_3 is non-zero.
-            if (form2.ClassObj.m_op_do1_3 != this.comboDO1.SelectedIndex)
+            if (child.ClassObj.m_op_do1_3 != this.comboDO1.SelectedIndex)
             {
-                form2.ClassObj.m_op_do1_3 = (short)this.comboDO1.SelectedIndex;
+                child.ClassObj.m_op_do1_3 = (short)this.comboDO1.SelectedIndex;
 
-                if (form2.ClassObj.m_op_do1_3 != 0)
+                if (child.ClassObj.m_op_do1_3 != 0)
                 {
-                    form2.ClassObj.m_option |= 0x0010;
+                    child.ClassObj.m_option |= 0x0010;
                 }
                 else
                 {
-                    form2.ClassObj.m_option &= (~0x0010);
+                    child.ClassObj.m_option &= (~0x0010);
                 }
 
                 ListSetItem(5);
@@ -1065,65 +1065,65 @@ namespace WindowsFormsApplication1
             // chosen entry. wk1 already has those bits cleared, so the &= gives the same result as
             // assigning it. Example: 0x0181 becomes 0x0001, and choosing ID 2 then makes it
             // 0x0201.
-            int wk1 = form2.ClassObj.m_option & 0xF87F;
-            form2.ClassObj.m_option &= (short)wk1;
+            int wk1 = child.ClassObj.m_option & 0xF87F;
+            child.ClassObj.m_option &= (short)wk1;
 
             // Tests the entry's ID, not its position, so this works whether or not ID 2 is in the
             // list. ID 1 sets m_op_e[0] and 0x0080, ID 2 sets m_op_e[2] and 0x0200, and IDs 3 to 5
             // set m_op_e[1] and 0x0100 with m_rem_kind 0 to 2.
             if (short.Parse(this.comboDO2.SelectedValue.ToString()) == 0)
             {
-                form2.ClassObj.m_op_e[0] = 0;
-                form2.ClassObj.m_op_e[1] = 0;
-                form2.ClassObj.m_op_e[2] = 0;
-                form2.ClassObj.m_op_e[3] = 0;
+                child.ClassObj.m_op_e[0] = 0;
+                child.ClassObj.m_op_e[1] = 0;
+                child.ClassObj.m_op_e[2] = 0;
+                child.ClassObj.m_op_e[3] = 0;
             }
             else if (short.Parse(this.comboDO2.SelectedValue.ToString()) == 1)
             {
-                form2.ClassObj.m_op_e[0] = 1;
-                form2.ClassObj.m_op_e[1] = 0;
-                form2.ClassObj.m_op_e[2] = 0;
-                form2.ClassObj.m_op_e[3] = 0;
-                form2.ClassObj.m_option |= 0x0080;
+                child.ClassObj.m_op_e[0] = 1;
+                child.ClassObj.m_op_e[1] = 0;
+                child.ClassObj.m_op_e[2] = 0;
+                child.ClassObj.m_op_e[3] = 0;
+                child.ClassObj.m_option |= 0x0080;
             }
             else if (short.Parse(this.comboDO2.SelectedValue.ToString()) == 2)
             {
-                form2.ClassObj.m_op_e[0] = 0;
-                form2.ClassObj.m_op_e[1] = 0;
-                form2.ClassObj.m_op_e[2] = 1;
-                form2.ClassObj.m_op_e[3] = 0;
-                form2.ClassObj.m_option |= 0x0200;
+                child.ClassObj.m_op_e[0] = 0;
+                child.ClassObj.m_op_e[1] = 0;
+                child.ClassObj.m_op_e[2] = 1;
+                child.ClassObj.m_op_e[3] = 0;
+                child.ClassObj.m_option |= 0x0200;
             }
             else if (short.Parse(this.comboDO2.SelectedValue.ToString()) == 3)
             {
-                form2.ClassObj.m_rem_kind = 0;
-                form2.ClassObj.m_op_e[0] = 0;
-                form2.ClassObj.m_op_e[1] = 1;
-                form2.ClassObj.m_op_e[2] = 0;
-                form2.ClassObj.m_op_e[3] = 0;
-                form2.ClassObj.m_option |= 0x0100;
+                child.ClassObj.m_rem_kind = 0;
+                child.ClassObj.m_op_e[0] = 0;
+                child.ClassObj.m_op_e[1] = 1;
+                child.ClassObj.m_op_e[2] = 0;
+                child.ClassObj.m_op_e[3] = 0;
+                child.ClassObj.m_option |= 0x0100;
             }
             else if (short.Parse(this.comboDO2.SelectedValue.ToString()) == 4)
             {
-                form2.ClassObj.m_rem_kind = 1;
-                form2.ClassObj.m_op_e[0] = 0;
-                form2.ClassObj.m_op_e[1] = 1;
-                form2.ClassObj.m_op_e[2] = 0;
-                form2.ClassObj.m_op_e[3] = 0;
-                form2.ClassObj.m_option |= 0x0100;
+                child.ClassObj.m_rem_kind = 1;
+                child.ClassObj.m_op_e[0] = 0;
+                child.ClassObj.m_op_e[1] = 1;
+                child.ClassObj.m_op_e[2] = 0;
+                child.ClassObj.m_op_e[3] = 0;
+                child.ClassObj.m_option |= 0x0100;
             }
             else if (short.Parse(this.comboDO2.SelectedValue.ToString()) == 5)
             {
-                form2.ClassObj.m_rem_kind = 2;
-                form2.ClassObj.m_op_e[0] = 0;
-                form2.ClassObj.m_op_e[1] = 1;
-                form2.ClassObj.m_op_e[2] = 0;
-                form2.ClassObj.m_op_e[3] = 0;
-                form2.ClassObj.m_option |= 0x0100;
+                child.ClassObj.m_rem_kind = 2;
+                child.ClassObj.m_op_e[0] = 0;
+                child.ClassObj.m_op_e[1] = 1;
+                child.ClassObj.m_op_e[2] = 0;
+                child.ClassObj.m_op_e[3] = 0;
+                child.ClassObj.m_option |= 0x0100;
             }
 
             // Clears the ADD warning before row 6 is redrawn.
-            form2.ClassObj.m_op_warn &= (~0x0004);
+            child.ClassObj.m_op_warn &= (~0x0004);
             ListSetItem(6);
         }
 
@@ -1138,32 +1138,32 @@ namespace WindowsFormsApplication1
             // stores kind 1, matching the view_init mapping.
             if (this.comboCOM.SelectedIndex == 0)
             {
-                form2.ClassObj.m_op_com = 0;
+                child.ClassObj.m_op_com = 0;
             }
             else if (this.comboCOM.SelectedIndex == 1)
             {
-                form2.ClassObj.m_op_com = 1;
-                form2.ClassObj.m_com_kind = 0;
+                child.ClassObj.m_op_com = 1;
+                child.ClassObj.m_com_kind = 0;
             }
             else if (this.comboCOM.SelectedIndex == 2)
             {
-                form2.ClassObj.m_op_com = 1;
-                form2.ClassObj.m_com_kind = 1;
+                child.ClassObj.m_op_com = 1;
+                child.ClassObj.m_com_kind = 1;
             }
 
 
             // Bit 0x0800 of m_option follows whether m_op_com is non-zero.
-            if (form2.ClassObj.m_op_com != 0)
+            if (child.ClassObj.m_op_com != 0)
             {
-                form2.ClassObj.m_option |= 0x0800;
+                child.ClassObj.m_option |= 0x0800;
             }
             else
             {
-                form2.ClassObj.m_option &= (~0x0800);
+                child.ClassObj.m_option &= (~0x0800);
             }
 
             // Clears the COM warning before row 7 is redrawn.
-            form2.ClassObj.m_op_warn &= (~0x0008);
+            child.ClassObj.m_op_warn &= (~0x0008);
             ListSetItem(7);
         }
 
@@ -1176,9 +1176,9 @@ namespace WindowsFormsApplication1
         private void comboSP_SelectionChangeCommitted(object sender, EventArgs e)
         {
             // Writes only when the value changed; m_noteworthy holds the index, 0 or 1.
-            if (form2.ClassObj.m_noteworthy != this.comboSP.SelectedIndex)
+            if (child.ClassObj.m_noteworthy != this.comboSP.SelectedIndex)
             {
-                form2.ClassObj.m_noteworthy = (short)this.comboSP.SelectedIndex;
+                child.ClassObj.m_noteworthy = (short)this.comboSP.SelectedIndex;
                 ListSetItem(8);
             }
         }
@@ -1197,20 +1197,20 @@ namespace WindowsFormsApplication1
             // An empty box shows the stored address again and leaves m_adress unchanged.
             if (readStr == "")
             {//数値が無い
-                this.textADDRESS.Text = form2.ClassObj.m_adress.ToString();//Text値を戻す
+                this.textADDRESS.Text = child.ClassObj.m_adress.ToString();//Text値を戻す
                 return;
             }
 
             // A true result from input_vol_check, called with the bounds 1 and 255, rejects the
             // text, and the stored address is shown again.
-            if (form2.input_vol_check(readStr, 1, 255) == true)
+            if (child.input_vol_check(readStr, 1, 255) == true)
             {
-                this.textADDRESS.Text = form2.ClassObj.m_adress.ToString();//Text値を戻す
+                this.textADDRESS.Text = child.ClassObj.m_adress.ToString();//Text値を戻す
                 return;
             }
 
             // Reached only when the check returned false; the text is then parsed into m_adress.
-            form2.ClassObj.m_adress = short.Parse(this.textADDRESS.Text);
+            child.ClassObj.m_adress = short.Parse(this.textADDRESS.Text);
 
         }
 
@@ -1222,7 +1222,7 @@ namespace WindowsFormsApplication1
             // Each dimension becomes the larger of the host panel's client size and the size
             // stored at construction. Example: a form designed at 600 by 400 in a panel of 800 by
             // 300 becomes 800 by 400.
-            Size p_size = form2.splitContainer1.Panel2.ClientSize;
+            Size p_size = child.splitContainer1.Panel2.ClientSize;
 
             if (p_size.Width >= this.size_width)
             {
@@ -1309,26 +1309,26 @@ namespace WindowsFormsApplication1
             {// 詳細 : SRP33/SRP34を使用する
                 // rang_change(false) runs only when the stored flag actually flips, not when the
                 // box is set to the value already stored.
-                if (form2.ClassObj.m_ver2_flg == false)
+                if (child.ClassObj.m_ver2_flg == false)
                 {// 前回がチェック外れていた
-                    form2.rang_change(false);
+                    child.rang_change(false);
                 }
-                form2.ClassObj.m_ver2_flg = true;
+                child.ClassObj.m_ver2_flg = true;
                 this.comboSR.Items.Add("SRP33");
                 this.comboSR.Items.Add("SRP34");
             }
             else
             {// 詳細 : SRP33/SRP34を使用しない
-                if (form2.ClassObj.m_ver2_flg == true)
+                if (child.ClassObj.m_ver2_flg == true)
                 {// 前回がチェックされていた
-                    form2.rang_change(false);
+                    child.rang_change(false);
                 }
-                form2.ClassObj.m_ver2_flg = false;
+                child.ClassObj.m_ver2_flg = false;
             }
             // Restores the stored series. The box can only be unchecked while it is visible, which
             // view_init and ListSetItem(0) allow only for series 0 and 1, so the index stays
             // within the two remaining items.
-            this.comboSR.SelectedIndex = form2.ClassObj.m_fp_type;
+            this.comboSR.SelectedIndex = child.ClassObj.m_fp_type;
         }
     }
 }
