@@ -1629,7 +1629,7 @@ namespace WindowsFormsApplication1
             }
             // The text is re-parsed here instead of reusing st, so the stored number comes from
             // the same text that was just checked.
-            if (false == child.input_vol_check(st, 1, (short)maxro))
+            if (false == child.input_vol_check(st, 1, maxro))
             {
                 short work = short.Parse(textCOMADDRESS.Text);
                 child.ClassObj.m_address = work;
@@ -1731,7 +1731,7 @@ namespace WindowsFormsApplication1
             {
                 maxend = 255;
             }
-            if (false == child.input_vol_check(st, (short)maxro, (short)maxend))
+            if (false == child.input_vol_check(st, maxro, maxend))
             {
 
                 child.ClassObj.m_slave_eadr = short.Parse(st);
@@ -1777,7 +1777,7 @@ namespace WindowsFormsApplication1
             int slv_ad_min;
             // Example: an own address of 10 allows start addresses from 11 to 255.
             slv_ad_min = int.Parse(textCOMADDRESS.Text);
-            if (false == child.input_vol_check(st, (short)(slv_ad_min + 1), 255))
+            if (false == child.input_vol_check(st, slv_ad_min + 1, 255))
             {
                 // SSA決定
                 int work;
@@ -1907,15 +1907,15 @@ namespace WindowsFormsApplication1
             {
                 if (0 == child.ClassObj.m_timset)
                 {
-                    child.ClassObj.m_gurt[no] = (short)((((short)str[0]) - 48) * 60);
-                    child.ClassObj.m_gurt[no] += (short)((((short)str[2]) - 48) * 10);
-                    child.ClassObj.m_gurt[no] += (short)(((short)str[3]) - 48);
+                    child.ClassObj.m_gurt[no] = (short)((str[0] - 48) * 60);
+                    child.ClassObj.m_gurt[no] += (short)((str[2] - 48) * 10);
+                    child.ClassObj.m_gurt[no] += (short)(str[3] - 48);
                 }
                 else
                 {
-                    child.ClassObj.m_gurt[no] = (short)((((short)str[0]) - 48) << 8 & 0x0f00);
-                    child.ClassObj.m_gurt[no] += (short)((((short)str[2]) - 48) << 4 & 0x00f0);
-                    child.ClassObj.m_gurt[no] += (short)(((short)str[3] - 48) & 0x0f);
+                    child.ClassObj.m_gurt[no] = (short)((str[0] - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_gurt[no] += (short)((str[2] - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_gurt[no] += (short)((str[3] - 48) & 0x0f);
                 }
             }
             else if (str.Length == 5)
@@ -1924,17 +1924,17 @@ namespace WindowsFormsApplication1
                 {
                     // Five characters, as in "12:34": format 0 gives 1*600 + 2*60 + 3*10 + 4 =
                     // 754, and format 1 gives 0x1234.
-                    child.ClassObj.m_gurt[no] = (short)((((short)str[0]) - 48) * 600);
-                    child.ClassObj.m_gurt[no] += (short)((((short)str[1]) - 48) * 60);
-                    child.ClassObj.m_gurt[no] += (short)((((short)str[3]) - 48) * 10);
-                    child.ClassObj.m_gurt[no] += (short)(((short)str[4]) - 48);
+                    child.ClassObj.m_gurt[no] = (short)((str[0] - 48) * 600);
+                    child.ClassObj.m_gurt[no] += (short)((str[1] - 48) * 60);
+                    child.ClassObj.m_gurt[no] += (short)((str[3] - 48) * 10);
+                    child.ClassObj.m_gurt[no] += (short)(str[4] - 48);
                 }
                 else
                 {
-                    child.ClassObj.m_gurt[no] = (short)((((short)str[0]) - 48) << 12 & 0xf000);
-                    child.ClassObj.m_gurt[no] += (short)((((short)str[1]) - 48) << 8 & 0x0f00);
-                    child.ClassObj.m_gurt[no] += (short)((((short)str[3]) - 48) << 4 & 0x00f0);
-                    child.ClassObj.m_gurt[no] += (short)(((short)str[4]) - 48 & 0x0f);
+                    child.ClassObj.m_gurt[no] = (short)((str[0] - 48) << 12 & 0xf000);
+                    child.ClassObj.m_gurt[no] += (short)((str[1] - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_gurt[no] += (short)((str[3] - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_gurt[no] += (short)(str[4] - 48 & 0x0f);
                 }
             }
             else if (str.Length == 6)
@@ -1943,11 +1943,11 @@ namespace WindowsFormsApplication1
                 {
                     // Six characters, as in "100:00": format 0 gives 1*6000 = 6000. Format 1 has
                     // only four nibbles, so the leading digit must be '0'.
-                    child.ClassObj.m_gurt[no] = (short)((((short)str[0]) - 48) * 6000);
-                    child.ClassObj.m_gurt[no] += (short)((((short)str[1]) - 48) * 600);
-                    child.ClassObj.m_gurt[no] += (short)((((short)str[2]) - 48) * 60);
-                    child.ClassObj.m_gurt[no] += (short)((((short)str[4]) - 48) * 10);
-                    child.ClassObj.m_gurt[no] += (short)(((short)str[5]) - 48);
+                    child.ClassObj.m_gurt[no] = (short)((str[0] - 48) * 6000);
+                    child.ClassObj.m_gurt[no] += (short)((str[1] - 48) * 600);
+                    child.ClassObj.m_gurt[no] += (short)((str[2] - 48) * 60);
+                    child.ClassObj.m_gurt[no] += (short)((str[4] - 48) * 10);
+                    child.ClassObj.m_gurt[no] += (short)(str[5] - 48);
                 }
                 else
                 {
@@ -1959,10 +1959,10 @@ namespace WindowsFormsApplication1
                         child.ClassObj.m_gurtstr[no] = "099:59";
                         str = "099:59";
                     }
-                    child.ClassObj.m_gurt[no] = (short)((((short)str[1]) - 48) << 12 & 0xf000);
-                    child.ClassObj.m_gurt[no] += (short)((((short)str[2]) - 48) << 8 & 0x0f00);
-                    child.ClassObj.m_gurt[no] += (short)((((short)str[4]) - 48) << 4 & 0x00f0);
-                    child.ClassObj.m_gurt[no] += (short)(((short)str[5]) - 48 & 0x0f);
+                    child.ClassObj.m_gurt[no] = (short)((str[1] - 48) << 12 & 0xf000);
+                    child.ClassObj.m_gurt[no] += (short)((str[2] - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_gurt[no] += (short)((str[4] - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_gurt[no] += (short)(str[5] - 48 & 0x0f);
                 }
             }
         }
@@ -1983,43 +1983,43 @@ namespace WindowsFormsApplication1
             {
                 if (0 == child.ClassObj.m_timset)
                 {
-                    child.ClassObj.m_tim[no] = (short)((((short)str[0]) - 48) * 60);
-                    child.ClassObj.m_tim[no] += (short)((((short)str[2]) - 48) * 10);
-                    child.ClassObj.m_tim[no] += (short)(((short)str[3]) - 48);
+                    child.ClassObj.m_tim[no] = (short)((str[0] - 48) * 60);
+                    child.ClassObj.m_tim[no] += (short)((str[2] - 48) * 10);
+                    child.ClassObj.m_tim[no] += (short)(str[3] - 48);
                 }
                 else
                 {
-                    child.ClassObj.m_tim[no] = (short)((((short)str[0]) - 48) << 8 & 0x0f00);
-                    child.ClassObj.m_tim[no] += (short)((((short)str[2]) - 48) << 4 & 0x00f0);
-                    child.ClassObj.m_tim[no] += (short)(((short)str[3] - 48) & 0x0f);
+                    child.ClassObj.m_tim[no] = (short)((str[0] - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_tim[no] += (short)((str[2] - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_tim[no] += (short)((str[3] - 48) & 0x0f);
                 }
             }
             else if (str.Length == 5)
             {
                 if (0 == child.ClassObj.m_timset)
                 {
-                    child.ClassObj.m_tim[no] = (short)((((short)str[0]) - 48) * 600);
-                    child.ClassObj.m_tim[no] += (short)((((short)str[1]) - 48) * 60);
-                    child.ClassObj.m_tim[no] += (short)((((short)str[3]) - 48) * 10);
-                    child.ClassObj.m_tim[no] += (short)(((short)str[4]) - 48);
+                    child.ClassObj.m_tim[no] = (short)((str[0] - 48) * 600);
+                    child.ClassObj.m_tim[no] += (short)((str[1] - 48) * 60);
+                    child.ClassObj.m_tim[no] += (short)((str[3] - 48) * 10);
+                    child.ClassObj.m_tim[no] += (short)(str[4] - 48);
                 }
                 else
                 {
-                    child.ClassObj.m_tim[no] = (short)((((short)str[0]) - 48) << 12 & 0xf000);
-                    child.ClassObj.m_tim[no] += (short)((((short)str[1]) - 48) << 8 & 0x0f00);
-                    child.ClassObj.m_tim[no] += (short)((((short)str[3]) - 48) << 4 & 0x00f0);
-                    child.ClassObj.m_tim[no] += (short)(((short)str[4]) - 48 & 0x0f);
+                    child.ClassObj.m_tim[no] = (short)((str[0] - 48) << 12 & 0xf000);
+                    child.ClassObj.m_tim[no] += (short)((str[1] - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_tim[no] += (short)((str[3] - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_tim[no] += (short)(str[4] - 48 & 0x0f);
                 }
             }
             else if (str.Length == 6)
             {
                 if (0 == child.ClassObj.m_timset)
                 {
-                    child.ClassObj.m_tim[no] = (short)((((short)str[0]) - 48) * 6000);
-                    child.ClassObj.m_tim[no] += (short)((((short)str[1]) - 48) * 600);
-                    child.ClassObj.m_tim[no] += (short)((((short)str[2]) - 48) * 60);
-                    child.ClassObj.m_tim[no] += (short)((((short)str[4]) - 48) * 10);
-                    child.ClassObj.m_tim[no] += (short)(((short)str[5]) - 48);
+                    child.ClassObj.m_tim[no] = (short)((str[0] - 48) * 6000);
+                    child.ClassObj.m_tim[no] += (short)((str[1] - 48) * 600);
+                    child.ClassObj.m_tim[no] += (short)((str[2] - 48) * 60);
+                    child.ClassObj.m_tim[no] += (short)((str[4] - 48) * 10);
+                    child.ClassObj.m_tim[no] += (short)(str[5] - 48);
                 }
                 else
                 {
@@ -2028,10 +2028,10 @@ namespace WindowsFormsApplication1
                         child.ClassObj.m_timstr[no] = "099:59";
                         str = "099:59";
                     }
-                    child.ClassObj.m_tim[no] = (short)((((short)str[1]) - 48) << 12 & 0xf000);
-                    child.ClassObj.m_tim[no] += (short)((((short)str[2]) - 48) << 8 & 0x0f00);
-                    child.ClassObj.m_tim[no] += (short)((((short)str[4]) - 48) << 4 & 0x00f0);
-                    child.ClassObj.m_tim[no] += (short)(((short)str[5]) - 48 & 0x0f);
+                    child.ClassObj.m_tim[no] = (short)((str[1] - 48) << 12 & 0xf000);
+                    child.ClassObj.m_tim[no] += (short)((str[2] - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_tim[no] += (short)((str[4] - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_tim[no] += (short)(str[5] - 48 & 0x0f);
                 }
             }
         }
@@ -2057,43 +2057,43 @@ namespace WindowsFormsApplication1
             {
                 if (0 == child.ClassObj.m_timset)
                 {
-                    child.ClassObj.m_tson[pat, no] = (short)((((short)str[0]) - 48) * 60);
-                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[2]) - 48) * 10);
-                    child.ClassObj.m_tson[pat, no] += (short)(((short)str[3]) - 48);
+                    child.ClassObj.m_tson[pat, no] = (short)((str[0] - 48) * 60);
+                    child.ClassObj.m_tson[pat, no] += (short)((str[2] - 48) * 10);
+                    child.ClassObj.m_tson[pat, no] += (short)(str[3] - 48);
                 }
                 else
                 {
-                    child.ClassObj.m_tson[pat, no] = (short)((((short)str[0]) - 48) << 8 & 0x0f00);
-                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[2]) - 48) << 4 & 0x00f0);
-                    child.ClassObj.m_tson[pat, no] += (short)(((short)str[3] - 48) & 0x0f);
+                    child.ClassObj.m_tson[pat, no] = (short)((str[0] - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_tson[pat, no] += (short)((str[2] - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_tson[pat, no] += (short)((str[3] - 48) & 0x0f);
                 }
             }
             else if (str.Length == 5)
             {
                 if (0 == child.ClassObj.m_timset)
                 {
-                    child.ClassObj.m_tson[pat, no] = (short)((((short)str[0]) - 48) * 600);
-                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[1]) - 48) * 60);
-                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[3]) - 48) * 10);
-                    child.ClassObj.m_tson[pat, no] += (short)(((short)str[4]) - 48);
+                    child.ClassObj.m_tson[pat, no] = (short)((str[0] - 48) * 600);
+                    child.ClassObj.m_tson[pat, no] += (short)((str[1] - 48) * 60);
+                    child.ClassObj.m_tson[pat, no] += (short)((str[3] - 48) * 10);
+                    child.ClassObj.m_tson[pat, no] += (short)(str[4] - 48);
                 }
                 else
                 {
-                    child.ClassObj.m_tson[pat, no] = (short)((((short)str[0]) - 48) << 12 & 0xf000);
-                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[1]) - 48) << 8 & 0x0f00);
-                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[3]) - 48) << 4 & 0x00f0);
-                    child.ClassObj.m_tson[pat, no] += (short)(((short)str[4]) - 48 & 0x0f);
+                    child.ClassObj.m_tson[pat, no] = (short)((str[0] - 48) << 12 & 0xf000);
+                    child.ClassObj.m_tson[pat, no] += (short)((str[1] - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_tson[pat, no] += (short)((str[3] - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_tson[pat, no] += (short)(str[4] - 48 & 0x0f);
                 }
             }
             else if (str.Length == 6)
             {
                 if (0 == child.ClassObj.m_timset)
                 {
-                    child.ClassObj.m_tson[pat, no] = (short)((((short)str[0]) - 48) * 6000);
-                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[1]) - 48) * 600);
-                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[2]) - 48) * 60);
-                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[4]) - 48) * 10);
-                    child.ClassObj.m_tson[pat, no] += (short)(((short)str[5]) - 48);
+                    child.ClassObj.m_tson[pat, no] = (short)((str[0] - 48) * 6000);
+                    child.ClassObj.m_tson[pat, no] += (short)((str[1] - 48) * 600);
+                    child.ClassObj.m_tson[pat, no] += (short)((str[2] - 48) * 60);
+                    child.ClassObj.m_tson[pat, no] += (short)((str[4] - 48) * 10);
+                    child.ClassObj.m_tson[pat, no] += (short)(str[5] - 48);
                 }
                 else
                 {
@@ -2102,10 +2102,10 @@ namespace WindowsFormsApplication1
                         child.ClassObj.m_tsonstr[pat, no] = "099:59";
                         str = "099:59";
                     }
-                    child.ClassObj.m_tson[pat, no] = (short)((((short)str[1]) - 48) << 12 & 0xf000);
-                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[2]) - 48) << 8 & 0x0f00);
-                    child.ClassObj.m_tson[pat, no] += (short)((((short)str[4]) - 48) << 4 & 0x00f0);
-                    child.ClassObj.m_tson[pat, no] += (short)(((short)str[5]) - 48 & 0x0f);
+                    child.ClassObj.m_tson[pat, no] = (short)((str[1] - 48) << 12 & 0xf000);
+                    child.ClassObj.m_tson[pat, no] += (short)((str[2] - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_tson[pat, no] += (short)((str[4] - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_tson[pat, no] += (short)(str[5] - 48 & 0x0f);
                 }
             }
         }
@@ -2130,43 +2130,43 @@ namespace WindowsFormsApplication1
             {
                 if (0 == child.ClassObj.m_timset)
                 {
-                    child.ClassObj.m_tsoff[pat, no] = (short)((((short)str[0]) - 48) * 60);
-                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[2]) - 48) * 10);
-                    child.ClassObj.m_tsoff[pat, no] += (short)(((short)str[3]) - 48);
+                    child.ClassObj.m_tsoff[pat, no] = (short)((str[0] - 48) * 60);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((str[2] - 48) * 10);
+                    child.ClassObj.m_tsoff[pat, no] += (short)(str[3] - 48);
                 }
                 else
                 {
-                    child.ClassObj.m_tsoff[pat, no] = (short)((((short)str[0]) - 48) << 8 & 0x0f00);
-                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[2]) - 48) << 4 & 0x00f0);
-                    child.ClassObj.m_tsoff[pat, no] += (short)(((short)str[3] - 48) & 0x0f);
+                    child.ClassObj.m_tsoff[pat, no] = (short)((str[0] - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((str[2] - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((str[3] - 48) & 0x0f);
                 }
             }
             else if (str.Length == 5)
             {
                 if (0 == child.ClassObj.m_timset)
                 {
-                    child.ClassObj.m_tsoff[pat, no] = (short)((((short)str[0]) - 48) * 600);
-                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[1]) - 48) * 60);
-                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[3]) - 48) * 10);
-                    child.ClassObj.m_tsoff[pat, no] += (short)(((short)str[4]) - 48);
+                    child.ClassObj.m_tsoff[pat, no] = (short)((str[0] - 48) * 600);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((str[1] - 48) * 60);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((str[3] - 48) * 10);
+                    child.ClassObj.m_tsoff[pat, no] += (short)(str[4] - 48);
                 }
                 else
                 {
-                    child.ClassObj.m_tsoff[pat, no] = (short)((((short)str[0]) - 48) << 12 & 0xf000);
-                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[1]) - 48) << 8 & 0x0f00);
-                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[3]) - 48) << 4 & 0x00f0);
-                    child.ClassObj.m_tsoff[pat, no] += (short)(((short)str[4]) - 48 & 0x0f);
+                    child.ClassObj.m_tsoff[pat, no] = (short)((str[0] - 48) << 12 & 0xf000);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((str[1] - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((str[3] - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_tsoff[pat, no] += (short)(str[4] - 48 & 0x0f);
                 }
             }
             else if (str.Length == 6)
             {
                 if (0 == child.ClassObj.m_timset)
                 {
-                    child.ClassObj.m_tsoff[pat, no] = (short)((((short)str[0]) - 48) * 6000);
-                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[1]) - 48) * 600);
-                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[2]) - 48) * 60);
-                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[4]) - 48) * 10);
-                    child.ClassObj.m_tsoff[pat, no] += (short)(((short)str[5]) - 48);
+                    child.ClassObj.m_tsoff[pat, no] = (short)((str[0] - 48) * 6000);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((str[1] - 48) * 600);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((str[2] - 48) * 60);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((str[4] - 48) * 10);
+                    child.ClassObj.m_tsoff[pat, no] += (short)(str[5] - 48);
                 }
                 else
                 {
@@ -2175,10 +2175,10 @@ namespace WindowsFormsApplication1
                         child.ClassObj.m_tsoffstr[pat, no] = "099:59";
                         str = "099:59";
                     }
-                    child.ClassObj.m_tsoff[pat, no] = (short)((((short)str[1]) - 48) << 12 & 0xf000);
-                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[2]) - 48) << 8 & 0x0f00);
-                    child.ClassObj.m_tsoff[pat, no] += (short)((((short)str[4]) - 48) << 4 & 0x00f0);
-                    child.ClassObj.m_tsoff[pat, no] += (short)(((short)str[5]) - 48 & 0x0f);
+                    child.ClassObj.m_tsoff[pat, no] = (short)((str[1] - 48) << 12 & 0xf000);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((str[2] - 48) << 8 & 0x0f00);
+                    child.ClassObj.m_tsoff[pat, no] += (short)((str[4] - 48) << 4 & 0x00f0);
+                    child.ClassObj.m_tsoff[pat, no] += (short)(str[5] - 48 & 0x0f);
                 }
             }
         }

@@ -474,18 +474,18 @@ namespace WindowsFormsApplication1
 							// character stays '0'.
 							if (child.monitor_time < (100 * 60)) {
 								stptime_c[0] = '0';
-								stptime_c[1] = (char)((int)(child.monitor_time / 60 / 10) + 0x30);
-								stptime_c[2] = (char)((int)(child.monitor_time / 60 % 10) + 0x30);
+								stptime_c[1] = (char)(child.monitor_time / 60 / 10 + 0x30);
+								stptime_c[2] = (char)(child.monitor_time / 60 % 10 + 0x30);
 								stptime_c[3] = ':';
-								stptime_c[4] = (char)((int)(child.monitor_time % 60 / 10) + 0x30);
-								stptime_c[5] = (char)((int)(child.monitor_time % 60 % 10) + 0x30);;
+								stptime_c[4] = (char)(child.monitor_time % 60 / 10 + 0x30);
+								stptime_c[5] = (char)(child.monitor_time % 60 % 10 + 0x30);
 							} else {
-								stptime_c[0] = (char)((int)(child.monitor_time / 60 / 100) + 0x30);
-								stptime_c[1] = (char)((int)(child.monitor_time / 60 % 100 / 10) + 0x30);
-								stptime_c[2] = (char)((int)(child.monitor_time / 60 % 100 % 10) + 0x30);
+								stptime_c[0] = (char)(child.monitor_time / 60 / 100 + 0x30);
+								stptime_c[1] = (char)(child.monitor_time / 60 % 100 / 10 + 0x30);
+								stptime_c[2] = (char)(child.monitor_time / 60 % 100 % 10 + 0x30);
 								stptime_c[3] = ':';
-								stptime_c[4] = (char)((int)(child.monitor_time % 60 / 10) + 0x30);
-								stptime_c[5] = (char)((int)(child.monitor_time % 60 % 10) + 0x30);;
+								stptime_c[4] = (char)(child.monitor_time % 60 / 10 + 0x30);
+								stptime_c[5] = (char)(child.monitor_time % 60 % 10 + 0x30);
 							}
 						} else {
 							stptime_c[0] = '0';
